@@ -1,0 +1,84 @@
+using System.Drawing;
+using System.Windows.Forms;
+using ASSETS.NodeXL;
+using ASSETS.NodeXL.Visualization.Wpf;
+using Color = System.Drawing.Color;
+using PluginConsts = ASSETS.NodeXL.PluginConsts;
+using Application = System.Windows.Forms.Application;
+using Clipboard = System.Windows.Forms.Clipboard;
+using ComboBox = System.Windows.Forms.ComboBox;
+using Control = System.Windows.Forms.Control;
+using DataVisualization = System.Windows.Forms.DataVisualization;
+using DialogResult = System.Windows.Forms.DialogResult;
+using Keys = System.Windows.Forms.Keys;
+using MessageBox = System.Windows.Forms.MessageBox;
+using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
+using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
+using Panel = System.Windows.Forms.Panel;
+using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
+using Screen = System.Windows.Forms.Screen;
+using SplitterPanel = System.Windows.Forms.SplitterPanel;
+using TextBox = System.Windows.Forms.TextBox;
+using ToolTip = System.Windows.Forms.ToolTip;
+
+namespace ASSETS
+{
+    public partial class Form1 : Form
+    {
+        #region ECCategories Class
+
+
+        private class ECCategories
+        {
+            public string CBChlorophyllSpatial;
+            public string CBChlorophyllTemporal;
+            public string CBMacroalgae;
+            public string CBMacroalgaeTemporal;
+            public string CBSAV;
+            public string CBSAVSpatial;
+            public string CBHAB;
+            public string CBHABSpatial;
+            public string CBHABTemporal;
+            public string CBDissolvedOxygenSpatial;
+            public string CBDissolvedOxygenTemporal;
+        }
+
+        #endregion ECCategories Class
+
+        private void ProcessKeyDown(object sender, KeyEventArgs e)
+        {
+            // e.Control stays true while Shift or Alt is also held, so those combinations with Q
+            // also quit.
+            if (e.Control && e.KeyCode == Keys.Q)
+            {
+                Close(); //quits ASSETS
+            }
+        }
+
+        /// <summary>
+        /// The attribute lets corrupted-state exceptions raised while releasing resources be
+        /// handled by this method's exception blocks rather than bypassing them.
+        /// </summary>
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]   //Add because of COMException.
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    ReleaseManagedResources();
+                }
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                // On the finalizer path, managed objects may already be finalized, so only the
+                // base cleanup runs.
+                base.Dispose(false);
+            }
+        }   //end process close form tasks
+    }
+}

@@ -1,9 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using ASSETS.NodeXL;
-using ASSETS.NodeXL.Visualization.Wpf;
 using Color = System.Drawing.Color;
-using PluginConsts = ASSETS.NodeXL.PluginConsts;
 using Application = System.Windows.Forms.Application;
 using Clipboard = System.Windows.Forms.Clipboard;
 using ComboBox = System.Windows.Forms.ComboBox;

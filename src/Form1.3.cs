@@ -212,7 +212,7 @@ namespace ASSETS
          CBOECSWDissolvedOxygenTemporal.SelectedIndex = -1;
       }
 
-		private void GetASSETSGrades()
+		private unsafe void GetASSETSGrades()
 		{
 			int GradeIndex;
 			int IFScoreIndex;

@@ -264,7 +264,7 @@ namespace ASSETS
 			}
 		}
 
-		private void ResetDissolvedOxygenComboBoxes(object sender)
+		private unsafe void ResetDissolvedOxygenComboBoxes(object sender)
 		{
 			int ECCategory = 0;
 			int itemCount;

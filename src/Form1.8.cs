@@ -1,6 +1,4 @@
 using GMap.NET;
-using GMap.NET.WindowsForms.ToolTips;
-using Microsoft.VisualBasic.PowerPacks;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using GMap.NET.WindowsForms;

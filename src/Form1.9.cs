@@ -6,8 +6,6 @@ using System.Security.Cryptography;
 using GMap.NET;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.Devices;
-using Microsoft.VisualBasic.PowerPacks;
-using Microsoft.VisualBasic.PowerPacks.Printing.Compatibility.VB6;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms.DataVisualization.Charting;
 

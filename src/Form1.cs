@@ -16,7 +16,6 @@ using GMap.NET;
 using GMap.NET.MapProviders;
 using GMap.NET.WindowsForms;
 using GMap.NET.WindowsForms.Markers;
-using GMap.NET.WindowsForms.ToolTips;
 
 using SpreadsheetGear;
 using SpreadsheetGear.Shapes;

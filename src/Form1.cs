@@ -474,10 +474,11 @@ namespace ASSETS
                 }
                 else
                 {
-                    // 35.3146667 is cubic feet per cubic metre. US inputs are brought to the same
-                    // cubic-metre scale as the metric branch above.
+                    // 35.3146667 is cubic feet per cubic metre. The prism, held as shown, is brought
+                    // to the same cubic-metre scale as the metric branch above; the river flow is
+                    // held in metric units already.
                     IFPrism = IFTidalPrism * IFMillion / 35.3146667;
-                    IFFlow = IFRiverFlow / 35.3146667;
+                    IFFlow = IFRiverFlow;
                 }
                 IFTidalRange = IFPrism * IFEpsilon;
                 double IFVolume = TidalPeriod * IFFlow + IFTidalRange;
@@ -547,12 +548,13 @@ namespace ASSETS
             double IFBAY;
             double IFDilution;
             double IFFlushing;
-            bool IFUnits = ASSETSUnits;
+            // The volume, river flow and tidal range are held in metric units whatever the units
+            // shown (UpdateNUD converts a US entry back), so the metric branches always apply.
+            bool IFUnits = false;
             if (IFUnits == false)
             {
-                // Both branches bring the volume to one scale. The metric value is scaled by 1e6
-                // and then converted to cubic feet (35.3146667 per cubic metre), while the US
-                // value is only scaled by 1e9. With the default 15: 15e6 * 35.3146667 = 5.30e8.
+                // The metric value is scaled by 1e6 and then converted to cubic feet (35.3146667
+                // per cubic metre). With the default 15: 15e6 * 35.3146667 = 5.30e8.
                 IFBAY = Math.Pow(1000, 2.0) * IFVolume * 35.3146667;
             }
             else

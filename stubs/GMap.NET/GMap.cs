@@ -58,8 +58,8 @@ namespace GMap.NET.WindowsForms
             double sinLat = Math.Sin(Position.Lat * Math.PI / 180);
             double centreX = (Position.Lng + 180) / 360 * mapSize;
             double centreY = (0.5 - Math.Log((1 + sinLat) / (1 - sinLat)) / (4 * Math.PI)) * mapSize;
-            double px = centreX + x - Width / 2.0;
-            double py = centreY + y - Height / 2.0;
+            double px = centreX + x - Width / 2;
+            double py = centreY + y - Height / 2;
             double lng = px / mapSize * 360 - 180;
             double lat = 90 - 360 * Math.Atan(Math.Exp((py / mapSize - 0.5) * 2 * Math.PI)) / Math.PI;
             return new PointLatLng(lat, lng);

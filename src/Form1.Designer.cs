@@ -509,6 +509,8 @@ namespace ASSETS
         }
 
 
+
+
         #region Windows Form Designer generated code
         private void InitializeComponent()
         {
@@ -1366,6 +1368,7 @@ namespace ASSETS
             this.CBUseEffluentLoading.Location = new System.Drawing.Point(10, 47);
             this.CBUseEffluentLoading.Name = "CBUseEffluentLoading";
             this.CBUseEffluentLoading.Size = new System.Drawing.Size(300, 20);
+            this.CBUseEffluentLoading.Checked = true;
             this.CBUseEffluentLoading.CheckedChanged += new System.EventHandler(this.ToggleEffluentLoading);
             // LBLIFEstuarySalinity
             this.LBLIFEstuarySalinity.Location = new System.Drawing.Point(10, 122);
@@ -1663,11 +1666,11 @@ namespace ASSETS
             this.label18.Size = new System.Drawing.Size(320, 17);
             this.label18.Text = "Nutrient inputs: low, moderate, high";
             // label19
-            this.label19.Location = new System.Drawing.Point(10, 5);
+            this.label19.Location = new System.Drawing.Point(5, 5);
             this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(300, 20);
+            this.label19.Size = new System.Drawing.Size(120, 20);
             this.label19.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-            this.label19.Text = "Eutrophic condition";
+            this.label19.Text = "Symptoms";
             // label20
             this.label20.Location = new System.Drawing.Point(130, 8);
             this.label20.Name = "label20";
@@ -2002,194 +2005,194 @@ namespace ASSETS
             this.CBOECSWDissolvedOxygenTemporal.Size = new System.Drawing.Size(125, 21);
             this.CBOECSWDissolvedOxygenTemporal.SelectedIndexChanged += new System.EventHandler(this.UpdateComboBox);
             // label38
-            this.label38.Location = new System.Drawing.Point(85, 378);
+            this.label38.Location = new System.Drawing.Point(75, 378);
             this.label38.Name = "label38";
-            this.label38.Size = new System.Drawing.Size(58, 28);
+            this.label38.Size = new System.Drawing.Size(56, 28);
             this.label38.Text = "Area (km²)";
             // label39
-            this.label39.Location = new System.Drawing.Point(143, 378);
+            this.label39.Location = new System.Drawing.Point(131, 378);
             this.label39.Name = "label39";
-            this.label39.Size = new System.Drawing.Size(58, 28);
-            this.label39.Text = "Chlorophyll a";
+            this.label39.Size = new System.Drawing.Size(56, 28);
+            this.label39.Text = "Chl. a";
             // label40
-            this.label40.Location = new System.Drawing.Point(201, 378);
+            this.label40.Location = new System.Drawing.Point(187, 378);
             this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(58, 28);
-            this.label40.Text = "Macroalgae";
+            this.label40.Size = new System.Drawing.Size(56, 28);
+            this.label40.Text = "Macro- algae";
             // label41
-            this.label41.Location = new System.Drawing.Point(259, 378);
+            this.label41.Location = new System.Drawing.Point(243, 378);
             this.label41.Name = "label41";
-            this.label41.Size = new System.Drawing.Size(58, 28);
+            this.label41.Size = new System.Drawing.Size(56, 28);
             this.label41.Text = "SAV";
             // label42
-            this.label42.Location = new System.Drawing.Point(317, 378);
+            this.label42.Location = new System.Drawing.Point(299, 378);
             this.label42.Name = "label42";
-            this.label42.Size = new System.Drawing.Size(58, 28);
-            this.label42.Text = "Nuisance blooms";
+            this.label42.Size = new System.Drawing.Size(56, 28);
+            this.label42.Text = "Blooms";
             // label43
-            this.label43.Location = new System.Drawing.Point(375, 378);
+            this.label43.Location = new System.Drawing.Point(355, 378);
             this.label43.Name = "label43";
-            this.label43.Size = new System.Drawing.Size(58, 28);
-            this.label43.Text = "Dissolved O₂";
+            this.label43.Size = new System.Drawing.Size(56, 28);
+            this.label43.Text = "Oxygen";
             // label44
-            this.label44.Location = new System.Drawing.Point(433, 378);
+            this.label44.Location = new System.Drawing.Point(411, 378);
             this.label44.Name = "label44";
-            this.label44.Size = new System.Drawing.Size(58, 28);
+            this.label44.Size = new System.Drawing.Size(56, 28);
             this.label44.Text = "Primary";
             // label45
-            this.label45.Location = new System.Drawing.Point(491, 378);
+            this.label45.Location = new System.Drawing.Point(467, 378);
             this.label45.Name = "label45";
-            this.label45.Size = new System.Drawing.Size(58, 28);
-            this.label45.Text = "Secondary";
+            this.label45.Size = new System.Drawing.Size(56, 28);
+            this.label45.Text = "Second- ary";
             // LBLOECSummaryTFW
             this.LBLOECSummaryTFW.Location = new System.Drawing.Point(5, 408);
             this.LBLOECSummaryTFW.Name = "LBLOECSummaryTFW";
-            this.LBLOECSummaryTFW.Size = new System.Drawing.Size(75, 17);
+            this.LBLOECSummaryTFW.Size = new System.Drawing.Size(68, 17);
             this.LBLOECSummaryTFW.Text = "TFW";
             // LBLOECSummaryTFWArea
-            this.LBLOECSummaryTFWArea.Location = new System.Drawing.Point(85, 408);
+            this.LBLOECSummaryTFWArea.Location = new System.Drawing.Point(75, 408);
             this.LBLOECSummaryTFWArea.Name = "LBLOECSummaryTFWArea";
-            this.LBLOECSummaryTFWArea.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryTFWArea.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryTFWArea.Text = "";
             // LBLOECSummaryTFWChlorophyll
-            this.LBLOECSummaryTFWChlorophyll.Location = new System.Drawing.Point(143, 408);
+            this.LBLOECSummaryTFWChlorophyll.Location = new System.Drawing.Point(131, 408);
             this.LBLOECSummaryTFWChlorophyll.Name = "LBLOECSummaryTFWChlorophyll";
-            this.LBLOECSummaryTFWChlorophyll.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryTFWChlorophyll.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryTFWChlorophyll.Text = "";
             // LBLOECSummaryTFWMacroalgae
-            this.LBLOECSummaryTFWMacroalgae.Location = new System.Drawing.Point(201, 408);
+            this.LBLOECSummaryTFWMacroalgae.Location = new System.Drawing.Point(187, 408);
             this.LBLOECSummaryTFWMacroalgae.Name = "LBLOECSummaryTFWMacroalgae";
-            this.LBLOECSummaryTFWMacroalgae.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryTFWMacroalgae.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryTFWMacroalgae.Text = "";
             // LBLOECSummaryTFWSAV
-            this.LBLOECSummaryTFWSAV.Location = new System.Drawing.Point(259, 408);
+            this.LBLOECSummaryTFWSAV.Location = new System.Drawing.Point(243, 408);
             this.LBLOECSummaryTFWSAV.Name = "LBLOECSummaryTFWSAV";
-            this.LBLOECSummaryTFWSAV.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryTFWSAV.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryTFWSAV.Text = "";
             // LBLOECSummaryTFWHAB
-            this.LBLOECSummaryTFWHAB.Location = new System.Drawing.Point(317, 408);
+            this.LBLOECSummaryTFWHAB.Location = new System.Drawing.Point(299, 408);
             this.LBLOECSummaryTFWHAB.Name = "LBLOECSummaryTFWHAB";
-            this.LBLOECSummaryTFWHAB.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryTFWHAB.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryTFWHAB.Text = "";
             // LBLOECSummaryTFWDissolvedOxygen
-            this.LBLOECSummaryTFWDissolvedOxygen.Location = new System.Drawing.Point(375, 408);
+            this.LBLOECSummaryTFWDissolvedOxygen.Location = new System.Drawing.Point(355, 408);
             this.LBLOECSummaryTFWDissolvedOxygen.Name = "LBLOECSummaryTFWDissolvedOxygen";
-            this.LBLOECSummaryTFWDissolvedOxygen.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryTFWDissolvedOxygen.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryTFWDissolvedOxygen.Text = "";
             // LBLOECSummaryM
             this.LBLOECSummaryM.Location = new System.Drawing.Point(5, 428);
             this.LBLOECSummaryM.Name = "LBLOECSummaryM";
-            this.LBLOECSummaryM.Size = new System.Drawing.Size(75, 17);
+            this.LBLOECSummaryM.Size = new System.Drawing.Size(68, 17);
             this.LBLOECSummaryM.Text = "M";
             // LBLOECSummaryMArea
-            this.LBLOECSummaryMArea.Location = new System.Drawing.Point(85, 428);
+            this.LBLOECSummaryMArea.Location = new System.Drawing.Point(75, 428);
             this.LBLOECSummaryMArea.Name = "LBLOECSummaryMArea";
-            this.LBLOECSummaryMArea.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryMArea.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryMArea.Text = "";
             // LBLOECSummaryMChlorophyll
-            this.LBLOECSummaryMChlorophyll.Location = new System.Drawing.Point(143, 428);
+            this.LBLOECSummaryMChlorophyll.Location = new System.Drawing.Point(131, 428);
             this.LBLOECSummaryMChlorophyll.Name = "LBLOECSummaryMChlorophyll";
-            this.LBLOECSummaryMChlorophyll.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryMChlorophyll.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryMChlorophyll.Text = "";
             // LBLOECSummaryMMacroalgae
-            this.LBLOECSummaryMMacroalgae.Location = new System.Drawing.Point(201, 428);
+            this.LBLOECSummaryMMacroalgae.Location = new System.Drawing.Point(187, 428);
             this.LBLOECSummaryMMacroalgae.Name = "LBLOECSummaryMMacroalgae";
-            this.LBLOECSummaryMMacroalgae.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryMMacroalgae.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryMMacroalgae.Text = "";
             // LBLOECSummaryMSAV
-            this.LBLOECSummaryMSAV.Location = new System.Drawing.Point(259, 428);
+            this.LBLOECSummaryMSAV.Location = new System.Drawing.Point(243, 428);
             this.LBLOECSummaryMSAV.Name = "LBLOECSummaryMSAV";
-            this.LBLOECSummaryMSAV.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryMSAV.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryMSAV.Text = "";
             // LBLOECSummaryMHAB
-            this.LBLOECSummaryMHAB.Location = new System.Drawing.Point(317, 428);
+            this.LBLOECSummaryMHAB.Location = new System.Drawing.Point(299, 428);
             this.LBLOECSummaryMHAB.Name = "LBLOECSummaryMHAB";
-            this.LBLOECSummaryMHAB.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryMHAB.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryMHAB.Text = "";
             // LBLOECSummaryMDissolvedOxygen
-            this.LBLOECSummaryMDissolvedOxygen.Location = new System.Drawing.Point(375, 428);
+            this.LBLOECSummaryMDissolvedOxygen.Location = new System.Drawing.Point(355, 428);
             this.LBLOECSummaryMDissolvedOxygen.Name = "LBLOECSummaryMDissolvedOxygen";
-            this.LBLOECSummaryMDissolvedOxygen.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryMDissolvedOxygen.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryMDissolvedOxygen.Text = "";
             // LBLOECSummarySW
             this.LBLOECSummarySW.Location = new System.Drawing.Point(5, 448);
             this.LBLOECSummarySW.Name = "LBLOECSummarySW";
-            this.LBLOECSummarySW.Size = new System.Drawing.Size(75, 17);
+            this.LBLOECSummarySW.Size = new System.Drawing.Size(68, 17);
             this.LBLOECSummarySW.Text = "SW";
             // LBLOECSummarySWArea
-            this.LBLOECSummarySWArea.Location = new System.Drawing.Point(85, 448);
+            this.LBLOECSummarySWArea.Location = new System.Drawing.Point(75, 448);
             this.LBLOECSummarySWArea.Name = "LBLOECSummarySWArea";
-            this.LBLOECSummarySWArea.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummarySWArea.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummarySWArea.Text = "";
             // LBLOECSummarySWChlorophyll
-            this.LBLOECSummarySWChlorophyll.Location = new System.Drawing.Point(143, 448);
+            this.LBLOECSummarySWChlorophyll.Location = new System.Drawing.Point(131, 448);
             this.LBLOECSummarySWChlorophyll.Name = "LBLOECSummarySWChlorophyll";
-            this.LBLOECSummarySWChlorophyll.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummarySWChlorophyll.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummarySWChlorophyll.Text = "";
             // LBLOECSummarySWMacroalgae
-            this.LBLOECSummarySWMacroalgae.Location = new System.Drawing.Point(201, 448);
+            this.LBLOECSummarySWMacroalgae.Location = new System.Drawing.Point(187, 448);
             this.LBLOECSummarySWMacroalgae.Name = "LBLOECSummarySWMacroalgae";
-            this.LBLOECSummarySWMacroalgae.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummarySWMacroalgae.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummarySWMacroalgae.Text = "";
             // LBLOECSummarySWSAV
-            this.LBLOECSummarySWSAV.Location = new System.Drawing.Point(259, 448);
+            this.LBLOECSummarySWSAV.Location = new System.Drawing.Point(243, 448);
             this.LBLOECSummarySWSAV.Name = "LBLOECSummarySWSAV";
-            this.LBLOECSummarySWSAV.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummarySWSAV.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummarySWSAV.Text = "";
             // LBLOECSummarySWHAB
-            this.LBLOECSummarySWHAB.Location = new System.Drawing.Point(317, 448);
+            this.LBLOECSummarySWHAB.Location = new System.Drawing.Point(299, 448);
             this.LBLOECSummarySWHAB.Name = "LBLOECSummarySWHAB";
-            this.LBLOECSummarySWHAB.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummarySWHAB.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummarySWHAB.Text = "";
             // LBLOECSummarySWDissolvedOxygen
-            this.LBLOECSummarySWDissolvedOxygen.Location = new System.Drawing.Point(375, 448);
+            this.LBLOECSummarySWDissolvedOxygen.Location = new System.Drawing.Point(355, 448);
             this.LBLOECSummarySWDissolvedOxygen.Name = "LBLOECSummarySWDissolvedOxygen";
-            this.LBLOECSummarySWDissolvedOxygen.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummarySWDissolvedOxygen.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummarySWDissolvedOxygen.Text = "";
             // label46
             this.label46.Location = new System.Drawing.Point(5, 468);
             this.label46.Name = "label46";
-            this.label46.Size = new System.Drawing.Size(75, 17);
+            this.label46.Size = new System.Drawing.Size(68, 17);
             this.label46.Text = "System";
             // LBLOECSummaryArea
-            this.LBLOECSummaryArea.Location = new System.Drawing.Point(85, 468);
+            this.LBLOECSummaryArea.Location = new System.Drawing.Point(75, 468);
             this.LBLOECSummaryArea.Name = "LBLOECSummaryArea";
-            this.LBLOECSummaryArea.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryArea.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryArea.Text = "";
             // LBLOECSummaryChlorophyll
-            this.LBLOECSummaryChlorophyll.Location = new System.Drawing.Point(143, 468);
+            this.LBLOECSummaryChlorophyll.Location = new System.Drawing.Point(131, 468);
             this.LBLOECSummaryChlorophyll.Name = "LBLOECSummaryChlorophyll";
-            this.LBLOECSummaryChlorophyll.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryChlorophyll.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryChlorophyll.Text = "";
             // LBLOECSummaryMacroalgae
-            this.LBLOECSummaryMacroalgae.Location = new System.Drawing.Point(201, 468);
+            this.LBLOECSummaryMacroalgae.Location = new System.Drawing.Point(187, 468);
             this.LBLOECSummaryMacroalgae.Name = "LBLOECSummaryMacroalgae";
-            this.LBLOECSummaryMacroalgae.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryMacroalgae.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryMacroalgae.Text = "";
             // LBLOECSummarySAV
-            this.LBLOECSummarySAV.Location = new System.Drawing.Point(259, 468);
+            this.LBLOECSummarySAV.Location = new System.Drawing.Point(243, 468);
             this.LBLOECSummarySAV.Name = "LBLOECSummarySAV";
-            this.LBLOECSummarySAV.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummarySAV.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummarySAV.Text = "";
             // LBLOECSummaryHAB
-            this.LBLOECSummaryHAB.Location = new System.Drawing.Point(317, 468);
+            this.LBLOECSummaryHAB.Location = new System.Drawing.Point(299, 468);
             this.LBLOECSummaryHAB.Name = "LBLOECSummaryHAB";
-            this.LBLOECSummaryHAB.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryHAB.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryHAB.Text = "";
             // LBLOECSummaryDissolvedOxygen
-            this.LBLOECSummaryDissolvedOxygen.Location = new System.Drawing.Point(375, 468);
+            this.LBLOECSummaryDissolvedOxygen.Location = new System.Drawing.Point(355, 468);
             this.LBLOECSummaryDissolvedOxygen.Name = "LBLOECSummaryDissolvedOxygen";
-            this.LBLOECSummaryDissolvedOxygen.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryDissolvedOxygen.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryDissolvedOxygen.Text = "";
             // LBLOECSummaryPrimarySymptoms
-            this.LBLOECSummaryPrimarySymptoms.Location = new System.Drawing.Point(433, 468);
+            this.LBLOECSummaryPrimarySymptoms.Location = new System.Drawing.Point(411, 468);
             this.LBLOECSummaryPrimarySymptoms.Name = "LBLOECSummaryPrimarySymptoms";
-            this.LBLOECSummaryPrimarySymptoms.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummaryPrimarySymptoms.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummaryPrimarySymptoms.Text = "";
             // LBLOECSummarySecondarySymptoms
-            this.LBLOECSummarySecondarySymptoms.Location = new System.Drawing.Point(491, 468);
+            this.LBLOECSummarySecondarySymptoms.Location = new System.Drawing.Point(467, 468);
             this.LBLOECSummarySecondarySymptoms.Name = "LBLOECSummarySecondarySymptoms";
-            this.LBLOECSummarySecondarySymptoms.Size = new System.Drawing.Size(56, 17);
+            this.LBLOECSummarySecondarySymptoms.Size = new System.Drawing.Size(54, 17);
             this.LBLOECSummarySecondarySymptoms.Text = "";
             // GBECClass
             this.GBECClass.Controls.Add(this.LBLECEcosystemStatus);
@@ -2649,10 +2652,11 @@ namespace ASSETS
             // TBFOAgDetail
             this.TBFOAgDetail.Location = new System.Drawing.Point(110, 45);
             this.TBFOAgDetail.Name = "TBFOAgDetail";
-            this.TBFOAgDetail.Size = new System.Drawing.Size(200, 45);
+            this.TBFOAgDetail.Size = new System.Drawing.Size(200, 32);
             this.TBFOAgDetail.Minimum = 1;
             this.TBFOAgDetail.Maximum = 9;
             this.TBFOAgDetail.Value = 5;
+            this.TBFOAgDetail.AutoSize = false;
             this.TBFOAgDetail.ValueChanged += new System.EventHandler(this.CalculateAgricultureToPopulation);
             // LBLFOAgDetailDecrease
             this.LBLFOAgDetailDecrease.Location = new System.Drawing.Point(110, 77);
@@ -2677,10 +2681,11 @@ namespace ASSETS
             // TBFOPopDetail
             this.TBFOPopDetail.Location = new System.Drawing.Point(110, 100);
             this.TBFOPopDetail.Name = "TBFOPopDetail";
-            this.TBFOPopDetail.Size = new System.Drawing.Size(200, 45);
+            this.TBFOPopDetail.Size = new System.Drawing.Size(200, 32);
             this.TBFOPopDetail.Minimum = 1;
             this.TBFOPopDetail.Maximum = 9;
             this.TBFOPopDetail.Value = 5;
+            this.TBFOPopDetail.AutoSize = false;
             this.TBFOPopDetail.ValueChanged += new System.EventHandler(this.CalculateAgricultureToPopulation);
             // LBLFOPopDetailDecrease
             this.LBLFOPopDetailDecrease.Location = new System.Drawing.Point(110, 132);
@@ -2705,10 +2710,11 @@ namespace ASSETS
             // TBFOSewageDetail
             this.TBFOSewageDetail.Location = new System.Drawing.Point(110, 155);
             this.TBFOSewageDetail.Name = "TBFOSewageDetail";
-            this.TBFOSewageDetail.Size = new System.Drawing.Size(200, 45);
+            this.TBFOSewageDetail.Size = new System.Drawing.Size(200, 32);
             this.TBFOSewageDetail.Minimum = 1;
             this.TBFOSewageDetail.Maximum = 9;
             this.TBFOSewageDetail.Value = 5;
+            this.TBFOSewageDetail.AutoSize = false;
             this.TBFOSewageDetail.ValueChanged += new System.EventHandler(this.CalculateAgricultureToPopulation);
             // LBLFOSewageDetailDecrease
             this.LBLFOSewageDetailDecrease.Location = new System.Drawing.Point(110, 187);

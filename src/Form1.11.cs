@@ -27,19 +27,7 @@ namespace ASSETS
             // The location of the marker that SetupMap places, and its nearest port, whose tidal
             // range InitializeIF reads.
             MouseSender = false;
-            LatNorth = true;
-            LongEast = false;
-            LatDeg = 37;
-            LatMin = 54;
-            LongDeg = 76;
-            LongMin = 0;
-            Latitude = 37.9;
-            Longitude = -76.0;
-            NUDLatDeg.Value = LatDeg;
-            NUDLatMin.Value = (decimal)LatMin;
-            NUDLongDeg.Value = LongDeg;
-            NUDLongMin.Value = (decimal)LongMin;
-            GetNearestPort();
+            SetLocation(true, 37, 54, false, 76, 0);
 
             FillECCategories();
             FillOECChlorophyllScores();
@@ -69,6 +57,26 @@ namespace ASSETS
             ToggleFODetail(CBFODetail, EventArgs.Empty);
             SetupMap();
         } // SetupGeneralData
+
+        // Puts a location in the boxes and direction labels and names its nearest port.
+        private void SetLocation(bool ANorth, int ALatDeg, double ALatMin, bool AEast, int ALongDeg, double ALongMin)
+        {
+            LatNorth = ANorth;
+            LongEast = AEast;
+            LBLLatDir.Text = LatNorth ? NorthCaption : SouthCaption;
+            LBLLongDir.Text = LongEast ? EastCaption : WestCaption;
+            LatDeg = ALatDeg;
+            LatMin = ALatMin;
+            LongDeg = ALongDeg;
+            LongMin = ALongMin;
+            Latitude = (LatMin / 60 + LatDeg) * (LatNorth ? 1 : -1);
+            Longitude = (LongMin / 60 + LongDeg) * (LongEast ? 1 : -1);
+            NUDLatDeg.Value = LatDeg;
+            NUDLatMin.Value = (decimal)LatMin;
+            NUDLongDeg.Value = LongDeg;
+            NUDLongMin.Value = (decimal)LongMin;
+            GetNearestPort();
+        } // SetLocation
 
         private void ReleaseManagedResources()
         {

@@ -216,22 +216,10 @@ namespace ASSETS
             RBEstuary.Checked = systemType == RBEstuary.Text;
 
             // The location, and with it the nearest port and its tidal range.
-            Latitude = Number(overview, "Latitude");
-            Longitude = Number(overview, "Longitude");
-            LatNorth = Latitude >= 0;
-            LongEast = Longitude >= 0;
-            LBLLatDir.Text = LatNorth ? NorthCaption : SouthCaption;
-            LBLLongDir.Text = LongEast ? EastCaption : WestCaption;
-            LatDeg = (int)Math.Abs(Latitude);
-            LatMin = (Math.Abs(Latitude) - LatDeg) * 60;
-            LongDeg = (int)Math.Abs(Longitude);
-            LongMin = (Math.Abs(Longitude) - LongDeg) * 60;
-            NUDLatDeg.Value = LatDeg;
-            NUDLatMin.Value = (decimal)LatMin;
-            NUDLongDeg.Value = LongDeg;
-            NUDLongMin.Value = (decimal)LongMin;
-            SetMapPosition();
-            GetNearestPort();
+            double latitude = Math.Abs(Number(overview, "Latitude"));
+            double longitude = Math.Abs(Number(overview, "Longitude"));
+            SetLocation(Number(overview, "Latitude") >= 0, (int)latitude, (latitude - (int)latitude) * 60,
+                Number(overview, "Longitude") >= 0, (int)longitude, (longitude - (int)longitude) * 60);
             TestMap();
 
             // The zones.

@@ -483,6 +483,7 @@ namespace ASSETS
       {
         UseEffluentLoading = false;
       }
+      GetIFScores();
      }
 
      private void FlipUnits()

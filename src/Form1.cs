@@ -373,7 +373,7 @@ namespace ASSETS
                 {
                     return;
                 }
-                IFEffluentLoading = EffluentLoading;
+                IFEffluentLoading = UseEffluentLoading ? EffluentLoading : 0;
                 if (IFEffluentLoading == -1e6)
                 {
                     return;
@@ -430,7 +430,7 @@ namespace ASSETS
                 {
                     return;
                 }
-                IFEffluentLoading = EffluentLoading;
+                IFEffluentLoading = UseEffluentLoading ? EffluentLoading : 0;
                 if (IFEffluentLoading == -1e6)
                 {
                     return;

@@ -79,6 +79,25 @@ namespace ASSETS.Tests
         }
 
         [Fact]
+        public void UntickingEffluentLoadingDropsItFromTheLoading()
+        {
+            using (var app = new FormDriver())
+            {
+                app.Click("BTNNext");
+                var tick = app.Get<CheckBox>("CBUseEffluentLoading");
+                tick.Checked = false;
+                Assert.Equal(0.571, app.Get<double>("OverallHumanInfluence"), 3);
+                Assert.Equal(2, app.Get<int>("NutrientLoadingClass"));
+                Assert.True(app.Shown("PBIFA2L"));
+                Assert.False(app.Shown("PBIFA3L"));
+                tick.Checked = true;
+                Assert.Equal(3, app.Get<int>("NutrientLoadingClass"));
+                Assert.True(app.Shown("PBIFA3L"));
+                Assert.False(app.Shown("PBIFA2L"));
+            }
+        }
+
+        [Fact]
         public void DilutionBandsAndTheSusceptibilityMatrix()
         {
             int[,] susceptibility = { { 3, 3, 2 }, { 3, 2, 1 }, { 2, 1, 1 } };

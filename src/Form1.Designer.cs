@@ -843,6 +843,7 @@ namespace ASSETS
             this.LBLASSETSFOIndex = new System.Windows.Forms.Label();
             this.PBASSETSFOColour = new System.Windows.Forms.PictureBox();
             this.label83 = new System.Windows.Forms.Label();
+            this.label84 = new System.Windows.Forms.Label();
             this.LBLASSETSFOScore = new System.Windows.Forms.Label();
             this.saveASSETSDialog = new System.Windows.Forms.SaveFileDialog();
             this.openASSETSDialog = new System.Windows.Forms.OpenFileDialog();
@@ -1019,12 +1020,12 @@ namespace ASSETS
             // PanelASSETSScore
             this.PanelASSETSScore.Controls.Add(this.label56);
             this.PanelASSETSScore.Controls.Add(this.label57);
+            this.PanelASSETSScore.Controls.Add(this.LBLASSETSFinalScore);
             this.PanelASSETSScore.Controls.Add(this.label58);
             this.PanelASSETSScore.Controls.Add(this.label59);
             this.PanelASSETSScore.Controls.Add(this.label60);
             this.PanelASSETSScore.Controls.Add(this.label61);
             this.PanelASSETSScore.Controls.Add(this.label62);
-            this.PanelASSETSScore.Controls.Add(this.LBLASSETSFinalScore);
             this.PanelASSETSScore.Controls.Add(this.LBLASSETSGrade);
             this.PanelASSETSScore.Controls.Add(this.label63);
             this.PanelASSETSScore.Controls.Add(this.label64);
@@ -2196,6 +2197,7 @@ namespace ASSETS
             this.LBLOECSummarySecondarySymptoms.Text = "";
             // GBECClass
             this.GBECClass.Controls.Add(this.LBLECEcosystemStatus);
+            this.GBECClass.Controls.Add(this.label84);
             this.GBECClass.Controls.Add(this.PBASSETSECGood);
             this.GBECClass.Controls.Add(this.PBASSETSECBad);
             this.GBECClass.Controls.Add(this.label47);
@@ -2222,7 +2224,12 @@ namespace ASSETS
             this.GBECClass.Location = new System.Drawing.Point(528, 5);
             this.GBECClass.Name = "GBECClass";
             this.GBECClass.Size = new System.Drawing.Size(430, 400);
-            this.GBECClass.Text = "Eutrophic condition class (primary by secondary symptoms)";
+            this.GBECClass.Text = "";
+            // label84
+            this.label84.Location = new System.Drawing.Point(65, 225);
+            this.label84.Name = "label84";
+            this.label84.Size = new System.Drawing.Size(356, 17);
+            this.label84.Text = "Eutrophic condition class (primary by secondary symptoms)";
             // LBLECEcosystemStatus
             this.LBLECEcosystemStatus.Location = new System.Drawing.Point(162, 10);
             this.LBLECEcosystemStatus.Name = "LBLECEcosystemStatus";
@@ -2613,20 +2620,20 @@ namespace ASSETS
             // GBFOPressure
             this.GBFOPressure.Controls.Add(this.CBFODetail);
             this.GBFOPressure.Controls.Add(this.LBLFOAgDetailCaption);
-            this.GBFOPressure.Controls.Add(this.TBFOAgDetail);
             this.GBFOPressure.Controls.Add(this.LBLFOAgDetailDecrease);
             this.GBFOPressure.Controls.Add(this.LBLFOAgDetailNoChange);
             this.GBFOPressure.Controls.Add(this.LBLFOAgDetailIncrease);
+            this.GBFOPressure.Controls.Add(this.TBFOAgDetail);
             this.GBFOPressure.Controls.Add(this.LBLFOPopDetailCaption);
-            this.GBFOPressure.Controls.Add(this.TBFOPopDetail);
             this.GBFOPressure.Controls.Add(this.LBLFOPopDetailDecrease);
             this.GBFOPressure.Controls.Add(this.LBLFOPopDetailNoChange);
             this.GBFOPressure.Controls.Add(this.LBLFOPopDetailIncrease);
+            this.GBFOPressure.Controls.Add(this.TBFOPopDetail);
             this.GBFOPressure.Controls.Add(this.LBLFOSewageDetailCaption);
-            this.GBFOPressure.Controls.Add(this.TBFOSewageDetail);
             this.GBFOPressure.Controls.Add(this.LBLFOSewageDetailDecrease);
             this.GBFOPressure.Controls.Add(this.LBLFOSewageDetailNoChange);
             this.GBFOPressure.Controls.Add(this.LBLFOSewageDetailIncrease);
+            this.GBFOPressure.Controls.Add(this.TBFOSewageDetail);
             this.GBFOPressure.Controls.Add(this.LBLFOPressureChange);
             this.GBFOPressure.Controls.Add(this.TBFOAgricultureToPopulation);
             this.GBFOPressure.Controls.Add(this.LBLFOAgriculturePercentage);
@@ -2784,39 +2791,39 @@ namespace ASSETS
             this.label57.Size = new System.Drawing.Size(140, 17);
             this.label57.Text = "Overall grade (5 best)";
             // label58
-            this.label58.Location = new System.Drawing.Point(754, 25);
+            this.label58.Location = new System.Drawing.Point(754, 5);
             this.label58.Name = "label58";
-            this.label58.Size = new System.Drawing.Size(27, 23);
+            this.label58.Size = new System.Drawing.Size(27, 43);
             this.label58.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label58.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label58.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.label58.Text = "5";
             // label59
-            this.label59.Location = new System.Drawing.Point(796, 25);
+            this.label59.Location = new System.Drawing.Point(796, 5);
             this.label59.Name = "label59";
-            this.label59.Size = new System.Drawing.Size(27, 23);
+            this.label59.Size = new System.Drawing.Size(27, 43);
             this.label59.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label59.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label59.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.label59.Text = "4";
             // label60
-            this.label60.Location = new System.Drawing.Point(838, 25);
+            this.label60.Location = new System.Drawing.Point(838, 5);
             this.label60.Name = "label60";
-            this.label60.Size = new System.Drawing.Size(27, 23);
+            this.label60.Size = new System.Drawing.Size(27, 43);
             this.label60.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label60.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label60.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.label60.Text = "3";
             // label61
-            this.label61.Location = new System.Drawing.Point(880, 25);
+            this.label61.Location = new System.Drawing.Point(880, 5);
             this.label61.Name = "label61";
-            this.label61.Size = new System.Drawing.Size(27, 23);
+            this.label61.Size = new System.Drawing.Size(27, 43);
             this.label61.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label61.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label61.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.label61.Text = "2";
             // label62
-            this.label62.Location = new System.Drawing.Point(922, 25);
+            this.label62.Location = new System.Drawing.Point(922, 5);
             this.label62.Name = "label62";
-            this.label62.Size = new System.Drawing.Size(27, 23);
+            this.label62.Size = new System.Drawing.Size(27, 43);
             this.label62.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label62.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label62.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.label62.Text = "1";
             // LBLASSETSFinalScore
             this.LBLASSETSFinalScore.Location = new System.Drawing.Point(754, 25);
@@ -3429,6 +3436,7 @@ namespace ASSETS
         private System.Windows.Forms.Label LBLASSETSFOIndex;
         private System.Windows.Forms.PictureBox PBASSETSFOColour;
         private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.Label label84;
         private System.Windows.Forms.Label LBLASSETSFOScore;
         private System.Windows.Forms.SaveFileDialog saveASSETSDialog;
         private System.Windows.Forms.OpenFileDialog openASSETSDialog;

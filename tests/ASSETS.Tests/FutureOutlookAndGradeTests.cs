@@ -87,6 +87,16 @@ namespace ASSETS.Tests
                 var box = app.Get<Label>("LBLASSETSFinalScore");
                 Assert.True(box.Visible);
                 Assert.Equal(new System.Drawing.Point(x, 25), box.Location);
+                // Earlier in the container's list is drawn in front.
+                var row = box.Parent.Controls;
+                int covered = 0;
+                foreach (Control other in row)
+                    if (other != box && other.Bounds.IntersectsWith(box.Bounds))
+                    {
+                        covered++;
+                        Assert.True(row.GetChildIndex(box) < row.GetChildIndex(other), other.Name + " is drawn over the final grade");
+                    }
+                Assert.Equal(1, covered);
             }
         }
 

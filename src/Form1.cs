@@ -265,6 +265,7 @@ namespace ASSETS
             NutrientLoadingClass = -9999;
             SusceptibilityClass = -9999;
             UseEffluentLoading = true;
+            CBUseEffluentLoading.Checked = true;
             RBIFEstuaryLoading.Checked = true;
             decimal tempValue = (decimal)EstuarySalinity;
             NUDIFEstuarySalinity.Value = tempValue;

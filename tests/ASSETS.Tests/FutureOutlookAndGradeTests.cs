@@ -137,6 +137,7 @@ namespace ASSETS.Tests
                 app.Value("NUDLatDeg", 42);
                 app.Value("NUDIFRiverNitrogen", 2);
                 app.Get<RadioButton>("RBIFOceanLoading").Checked = true;
+                app.Get<CheckBox>("CBUseEffluentLoading").Checked = false;
                 app.Get<CheckBox>("CBFODetail").Checked = true;
                 app.Value("NUDOECMChlorophyll", 30);
                 app.Choose("CBOECMChlorophyllSpatial", app.Get<string>("ECCatHighCaption"));
@@ -157,6 +158,8 @@ namespace ASSETS.Tests
                 Assert.Equal(37.9, app.Get<double>("Latitude"), 9);
                 Assert.EndsWith(" Crisfield", app.Text("LBLNearestPort"));
                 Assert.True(app.Get<RadioButton>("RBIFEstuaryLoading").Checked);
+                Assert.True(app.Get<CheckBox>("CBUseEffluentLoading").Checked);
+                Assert.Equal(3, app.Get<int>("NutrientLoadingClass"));
                 Assert.Equal(15m, app.Get<NumericUpDown>("NUDIFRiverNitrogen").Value);
                 Assert.Equal(0.55, app.Get<double>("TidalRange"), 9);
                 Assert.False(app.Get<CheckBox>("CBFODetail").Checked);

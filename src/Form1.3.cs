@@ -385,7 +385,7 @@ namespace ASSETS
 			}
 			else
 			{ // Bay Info
-				LocalEstuarySalinity = EstuarySalinity;
+				LocalEstuarySalinity = TidalPrism;
 				if (LocalEstuarySalinity >= 0.0001 && LocalEstuarySalinity <= 10000)
 				{
 					NUDIFEstuarySalinity.Value = (decimal)TidalPrism;
@@ -428,8 +428,8 @@ namespace ASSETS
 				CBIFTidalRegime.Visible = false;
 				LBLIFEffluentLoading.Visible = CBUseEffluentLoading.Checked;
 				NUDIFEffluentLoading.Visible = CBUseEffluentLoading.Checked;
-				NUDIFEstuarySalinity.Value = (decimal)EstuarySalinity;
-				NUDIFOceanSalinity.Value = (decimal)OceanSalinity;
+				EstuarySalinity = (double)NUDIFEstuarySalinity.Value;
+				OceanSalinity = (double)NUDIFOceanSalinity.Value;
 				LBLIFStratification.Visible = true;
 				NUDIFStratification.Visible = true;
 				LBLFOStratification.Visible = true;
@@ -438,7 +438,7 @@ namespace ASSETS
 				if (!ASSETSUnits)
 				{ // Metric
 					LBLIFDilutionVolume.Text = EstuaryVolumeMetricCaption;
-					LBLIFRiverFlow.Text = RiverFlowBayMetricCaption;
+					LBLIFRiverFlow.Text = RiverFlowEstuaryMetricCaption;
 					LBLIFTidalRange.Text = TidalRangeMetricCaption;
 				}
 				else
@@ -474,8 +474,8 @@ namespace ASSETS
 
 				LBLIFEffluentLoading.Visible = CBUseEffluentLoading.Checked;
 				NUDIFEffluentLoading.Visible = CBUseEffluentLoading.Checked;
-				NUDIFEstuarySalinity.Value = (decimal)TidalPrism;
-				NUDIFOceanSalinity.Value = (decimal)Epsilon;
+				TidalPrism = (double)NUDIFEstuarySalinity.Value;
+				Epsilon = (double)NUDIFOceanSalinity.Value;
 
 				if (!ASSETSUnits)
 				{ // Metric

@@ -521,7 +521,7 @@ namespace ASSETS
         if (EstuaryLoading == bEstuaryLoading)
         {
           LBLIFDilutionVolume.Text = EstuaryVolumeMetricCaption;
-          LBLIFRiverFlow.Text = RiverFlowBayMetricCaption;
+          LBLIFRiverFlow.Text = RiverFlowEstuaryMetricCaption;
         }
         else
         {

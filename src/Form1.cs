@@ -300,7 +300,7 @@ namespace ASSETS
             LBLIFEstuarySalinity.Text = EstuarySalinityCaption;
             LBLIFOceanSalinity.Text = OceanSalinityCaption;
             LBLIFDilutionVolume.Text = EstuaryVolumeMetricCaption;
-            LBLIFRiverFlow.Text = RiverFlowBayMetricCaption;
+            LBLIFRiverFlow.Text = RiverFlowEstuaryMetricCaption;
             LBLIFTidalRange.Text = TidalRangeMetricCaption;
             LBLIFStratification.Text = StratificationCaption;
             LBLIFRiverNitrogen.Text = IFRiverNitrogenCaption;
@@ -387,7 +387,7 @@ namespace ASSETS
                 // Estuary salinity must be strictly below ocean salinity. This keeps the
                 // freshwater fraction in (0, 1] and ocean salinity above zero for the divisions
                 // below. Any failed check leaves the previous results untouched.
-                if (IFEstuarySalinity >= IFOceanSalinity || IFEstuarySalinity < 0 || IFOceanSalinity < 0 || IFEffluentLoading < 0 || IFOceanNitrogen < 0 || IFRiverNitrogen < 0 || IFRiverFlow < 0)
+                if (IFEstuarySalinity >= IFOceanSalinity || IFEstuarySalinity < 0 || IFOceanSalinity < 0 || IFEffluentLoading < 0 || IFOceanNitrogen < 0 || IFRiverNitrogen < 0 || IFRiverFlow <= 0)
                 {
                     return;
                 }

@@ -136,6 +136,34 @@ namespace ASSETS.Tests
         }
 
         [Fact]
+        public void SwitchingTheMethodKeepsEachMethodsInputsOrItsDefaultsWhenOutOfRange()
+        {
+            using (var app = new FormDriver())
+            {
+                var estuary = app.Get<RadioButton>("RBIFEstuaryLoading");
+                var bay = app.Get<RadioButton>("RBIFOceanLoading");
+                bay.Checked = true;
+                app.Value("NUDIFEstuarySalinity", 800);
+                estuary.Checked = true;
+                app.Value("NUDIFEstuarySalinity", 0);
+                bay.Checked = true;
+                Assert.Equal(800m, app.Get<NumericUpDown>("NUDIFEstuarySalinity").Value);
+                Assert.Equal(800, app.Get<double>("TidalPrism"));
+
+                // Values out of the other method's ranges, as an opened workbook leaves them.
+                app.Value("NUDIFEstuarySalinity", 15);
+                app.Set("EstuarySalinity", 60.0);
+                estuary.Checked = true;
+                Assert.Equal(15m, app.Get<NumericUpDown>("NUDIFEstuarySalinity").Value);
+                Assert.Equal(15, app.Get<double>("EstuarySalinity"));
+                app.Set("TidalPrism", 20000.0);
+                bay.Checked = true;
+                Assert.Equal(600m, app.Get<NumericUpDown>("NUDIFEstuarySalinity").Value);
+                Assert.Equal(600, app.Get<double>("TidalPrism"));
+            }
+        }
+
+        [Fact]
         public void UnitToggleKeepsSusceptibilityAndGrade()
         {
             using (var app = new FormDriver())

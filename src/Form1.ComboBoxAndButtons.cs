@@ -741,7 +741,7 @@ namespace ASSETS
                 {
                     this.SetupGeneralData();
                 }
-                this.TestMap();
+                this.ShowLocationOnMap();
                 this.HideAllTabs();
                 this.ShowActiveTab();
                 return;

@@ -23,9 +23,9 @@ namespace ASSETS
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].CBString == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
                         {
-                            string sCBHABSpatial = ECCategoryArray[Module1.OECHABArray[iLoopCount].CBSSIndex].CBHABSpatial;
+                            string sCBHABSpatial = ECCategoryArray[Module1.OECHABArray[iLoopCount].SpatialIndex].CBHABSpatial;
                             if (sCBHABSpatial != "")
                             {
                                 bool bAlreadyListed = false;
@@ -38,7 +38,7 @@ namespace ASSETS
                                 }
                                 if (!bAlreadyListed)
                                 {
-                                    OECItemCodes[iCBItemIndex] = Module1.OECHABArray[iLoopCount].CBSSIndex;
+                                    OECItemCodes[iCBItemIndex] = Module1.OECHABArray[iLoopCount].SpatialIndex;
                                     OECItemNames[iCBItemIndex] = sCBHABSpatial;
                                     iCBItemIndex++;
                                 }
@@ -57,9 +57,9 @@ namespace ASSETS
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].CBString == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
                         {
-                            string sCBHABTemporal = ECCategoryArray[Module1.OECHABArray[iLoopCount].CBTSIndex].CBHABTemporal;
+                            string sCBHABTemporal = ECCategoryArray[Module1.OECHABArray[iLoopCount].TemporalIndex].CBHABTemporal;
                             if (sCBHABTemporal != "")
                             {
                                 bool bAlreadyListed = false;
@@ -72,7 +72,7 @@ namespace ASSETS
                                 }
                                 if (!bAlreadyListed)
                                 {
-                                    OECItemCodes[iCBItemIndex] = Module1.OECHABArray[iLoopCount].CBTSIndex;
+                                    OECItemCodes[iCBItemIndex] = Module1.OECHABArray[iLoopCount].TemporalIndex;
                                     OECItemNames[iCBItemIndex] = sCBHABTemporal;
                                     iCBItemIndex++;
                                 }
@@ -106,9 +106,9 @@ namespace ASSETS
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].CBString == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
                         {
-                            string sCBHABSpatial = ECCategoryArray[Module1.OECHABArray[iLoopCount].CBSSIndex].CBHABSpatial;
+                            string sCBHABSpatial = ECCategoryArray[Module1.OECHABArray[iLoopCount].SpatialIndex].CBHABSpatial;
                             if (sCBHABSpatial != "")
                             {
                                 bool bAlreadyListed = false;
@@ -121,7 +121,7 @@ namespace ASSETS
                                 }
                                 if (!bAlreadyListed)
                                 {
-                                    OECItemCodes[iCBItemIndex] = Module1.OECHABArray[iLoopCount].CBSSIndex;
+                                    OECItemCodes[iCBItemIndex] = Module1.OECHABArray[iLoopCount].SpatialIndex;
                                     OECItemNames[iCBItemIndex] = sCBHABSpatial;
                                     iCBItemIndex++;
                                 }
@@ -140,9 +140,9 @@ namespace ASSETS
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].CBString == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
                         {
-                            string sCBHABTemporal = ECCategoryArray[Module1.OECHABArray[iLoopCount].CBTSIndex].CBHABTemporal;
+                            string sCBHABTemporal = ECCategoryArray[Module1.OECHABArray[iLoopCount].TemporalIndex].CBHABTemporal;
                             if (sCBHABTemporal != "")
                             {
                                 bool bAlreadyListed = false;
@@ -155,7 +155,7 @@ namespace ASSETS
                                 }
                                 if (!bAlreadyListed)
                                 {
-                                    OECItemCodes[iCBItemIndex] = Module1.OECHABArray[iLoopCount].CBTSIndex;
+                                    OECItemCodes[iCBItemIndex] = Module1.OECHABArray[iLoopCount].TemporalIndex;
                                     OECItemNames[iCBItemIndex] = sCBHABTemporal;
                                     iCBItemIndex++;
                                 }
@@ -189,9 +189,9 @@ namespace ASSETS
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].CBString == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
                         {
-                            string sCBHABSpatial = ECCategoryArray[Module1.OECHABArray[iLoopCount].CBSSIndex].CBHABSpatial;
+                            string sCBHABSpatial = ECCategoryArray[Module1.OECHABArray[iLoopCount].SpatialIndex].CBHABSpatial;
                             if (sCBHABSpatial != "")
                             {
                                 bool bAlreadyListed = false;
@@ -204,7 +204,7 @@ namespace ASSETS
                                 }
                                 if (!bAlreadyListed)
                                 {
-                                    OECItemCodes[iCBItemIndex] = Module1.OECHABArray[iLoopCount].CBSSIndex;
+                                    OECItemCodes[iCBItemIndex] = Module1.OECHABArray[iLoopCount].SpatialIndex;
                                     OECItemNames[iCBItemIndex] = sCBHABSpatial;
                                     iCBItemIndex++;
                                 }
@@ -223,9 +223,9 @@ namespace ASSETS
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].CBString == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
                         {
-                            string sCBHABTemporal = ECCategoryArray[Module1.OECHABArray[iLoopCount].CBTSIndex].CBHABTemporal;
+                            string sCBHABTemporal = ECCategoryArray[Module1.OECHABArray[iLoopCount].TemporalIndex].CBHABTemporal;
                             if (sCBHABTemporal != "")
                             {
                                 bool bAlreadyListed = false;
@@ -238,7 +238,7 @@ namespace ASSETS
                                 }
                                 if (!bAlreadyListed)
                                 {
-                                    OECItemCodes[iCBItemIndex] = Module1.OECHABArray[iLoopCount].CBTSIndex;
+                                    OECItemCodes[iCBItemIndex] = Module1.OECHABArray[iLoopCount].TemporalIndex;
                                     OECItemNames[iCBItemIndex] = sCBHABTemporal;
                                     iCBItemIndex++;
                                 }
@@ -273,9 +273,9 @@ namespace ASSETS
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECSAVScores; iLoopCount++)
                     {
-                        if (Module1.OECSAVArray[iLoopCount].CBString == iTemp)
+                        if (Module1.OECSAVArray[iLoopCount].ECCategory == iTemp)
                         {
-                            string sCBSAVSpatial = ECCategoryArray[Module1.OECSAVArray[iLoopCount].CBSSIndex].CBSAVSpatial;
+                            string sCBSAVSpatial = ECCategoryArray[Module1.OECSAVArray[iLoopCount].SpatialIndex].CBSAVSpatial;
                             if (sCBSAVSpatial != "")
                             {
                                 bool bAlreadyListed = false;
@@ -288,7 +288,7 @@ namespace ASSETS
                                 }
                                 if (!bAlreadyListed)
                                 {
-                                    OECItemCodes[iCBItemIndex] = Module1.OECSAVArray[iLoopCount].CBSSIndex;
+                                    OECItemCodes[iCBItemIndex] = Module1.OECSAVArray[iLoopCount].SpatialIndex;
                                     OECItemNames[iCBItemIndex] = sCBSAVSpatial;
                                     iCBItemIndex++;
                                 }
@@ -319,9 +319,9 @@ namespace ASSETS
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECSAVScores; iLoopCount++)
                     {
-                        if (Module1.OECSAVArray[iLoopCount].CBString == iTemp)
+                        if (Module1.OECSAVArray[iLoopCount].ECCategory == iTemp)
                         {
-                            string sCBSAVSpatial = ECCategoryArray[Module1.OECSAVArray[iLoopCount].CBSSIndex].CBSAVSpatial;
+                            string sCBSAVSpatial = ECCategoryArray[Module1.OECSAVArray[iLoopCount].SpatialIndex].CBSAVSpatial;
                             if (sCBSAVSpatial != "")
                             {
                                 bool bAlreadyListed = false;
@@ -334,7 +334,7 @@ namespace ASSETS
                                 }
                                 if (!bAlreadyListed)
                                 {
-                                    OECItemCodes[iCBItemIndex] = Module1.OECSAVArray[iLoopCount].CBSSIndex;
+                                    OECItemCodes[iCBItemIndex] = Module1.OECSAVArray[iLoopCount].SpatialIndex;
                                     OECItemNames[iCBItemIndex] = sCBSAVSpatial;
                                     iCBItemIndex++;
                                 }
@@ -365,9 +365,9 @@ namespace ASSETS
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECSAVScores; iLoopCount++)
                     {
-                        if (Module1.OECSAVArray[iLoopCount].CBString == iTemp)
+                        if (Module1.OECSAVArray[iLoopCount].ECCategory == iTemp)
                         {
-                            string sCBSAVSpatial = ECCategoryArray[Module1.OECSAVArray[iLoopCount].CBSSIndex].CBSAVSpatial;
+                            string sCBSAVSpatial = ECCategoryArray[Module1.OECSAVArray[iLoopCount].SpatialIndex].CBSAVSpatial;
                             if (sCBSAVSpatial != "")
                             {
                                 bool bAlreadyListed = false;
@@ -380,7 +380,7 @@ namespace ASSETS
                                 }
                                 if (!bAlreadyListed)
                                 {
-                                    OECItemCodes[iCBItemIndex] = Module1.OECSAVArray[iLoopCount].CBSSIndex;
+                                    OECItemCodes[iCBItemIndex] = Module1.OECSAVArray[iLoopCount].SpatialIndex;
                                     OECItemNames[iCBItemIndex] = sCBSAVSpatial;
                                     iCBItemIndex++;
                                 }

@@ -48,7 +48,7 @@ public partial class Form1 : System.Windows.Forms.Form
 	private unsafe void FillOECDissolvedOxygenScores()
 	{
 		MaxOECDissolvedOxygenScores = 64;
-		Module1.OECDissolvedOxygenArray = (OECScores*) Module1.rd(1536u);
+		Module1.OECDissolvedOxygenArray = (OECScores*) Module1.AllocateZeroed(1536u);
 		int index = 0;
 		if (index < MaxOECDissolvedOxygenScores)
 		{

@@ -18,12 +18,12 @@ namespace ASSETS
             /// Builds the 95-row grade table at Module1.ASSETSGradesArray. Each row is 24 bytes:
             /// three int grades at byte offsets 0, 4 and 8, four bytes at 12 to 15 that this method
             /// never writes, and a double overall score at offset 16, which keeps the double on an
-            /// 8-byte boundary. Each call reassigns ASSETSGradesArray from Module1.rd and writes
+            /// 8-byte boundary. Each call reassigns ASSETSGradesArray from Module1.AllocateZeroed and writes
             /// all 95 rows through that pointer.
             /// </summary>
             unsafe private void FillASSETSGrades()
             {
-                // The row count, the 2280 passed to Module1.rd and the case labels 0 to 94 all
+                // The row count, the 2280 passed to Module1.AllocateZeroed and the case labels 0 to 94 all
                 // assume 95. Raising this value alone makes the loop write past 2280 bytes, and
                 // the extra rows would hold only the sentinel values because no case matches them.
                 // Lowering it leaves the tail rows unwritten.
@@ -34,7 +34,7 @@ namespace ASSETS
                 int iColor = 0;
                 // 2280 is 95 rows times 24 bytes per row. The loop touches bytes 0 through 2279
                 // and no further, so this size and MaxASSETSGrades must change together.
-                Module1.ASSETSGradesArray = (OECScores*)(Module1.rd(2280));
+                Module1.ASSETSGradesArray = (OECScores*)(Module1.AllocateZeroed(2280));
                 
                 // i runs from 0 to MaxASSETSGrades - 1, that is 0 to 94, one pass per row.
                 for (i = 0; i <= MaxASSETSGrades - 1; i++)
@@ -644,7 +644,7 @@ namespace ASSETS
                             break;
                         // This is the last row. It starts at 2256, which is 94 times 24. Its score
                         // at 2272 fills bytes 2272 to 2279 and ends exactly at the 2280 bytes
-                        // passed to Module1.rd.
+                        // passed to Module1.AllocateZeroed.
                         case 94:
                             *(int*) ((long) Module1.ASSETSGradesArray + 2256) = 1;
                             *(int*) ((long) Module1.ASSETSGradesArray + 2260) = 1;

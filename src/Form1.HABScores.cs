@@ -12,7 +12,7 @@ namespace ASSETS
         {
             MaxOECHABScores = 34;
 
-            Module1.OECHABArray = (OECScores*)Module1.rd((ushort)(MaxOECHABScores * sizeof(OECScores)));
+            Module1.OECHABArray = (OECScores*)Module1.AllocateZeroed((ushort)(MaxOECHABScores * sizeof(OECScores)));
             var bytes = (byte*)Module1.OECHABArray;
 
             for (var c = 0; c < MaxOECHABScores; c++)

@@ -319,7 +319,7 @@ namespace ASSETS
       if (ActiveTab == 0)
       {
         BTNPrevious.Enabled = false;
-        TestMap();
+        ShowLocationOnMap();
       }
       ShowActiveTab();
 

@@ -80,7 +80,7 @@ namespace ASSETS
 
         private void ReleaseManagedResources()
         {
-            rh();
+            DisposeComponents();
         } // ReleaseManagedResources
 
         private void ReadPorts()
@@ -139,10 +139,10 @@ namespace ASSETS
 
         // Puts the marker at the current coordinates and centres the map there, for coordinates
         // typed while the intro panel was hidden.
-        private void TestMap()
+        private void ShowLocationOnMap()
         {
             SetMarker(Latitude, Longitude);
             SetMapPosition();
-        } // TestMap
+        } // ShowLocationOnMap
     }
 }

@@ -220,7 +220,7 @@ namespace ASSETS
             double longitude = Math.Abs(Number(overview, "Longitude"));
             SetLocation(Number(overview, "Latitude") >= 0, (int)latitude, (latitude - (int)latitude) * 60,
                 Number(overview, "Longitude") >= 0, (int)longitude, (longitude - (int)longitude) * 60);
-            TestMap();
+            ShowLocationOnMap();
 
             // The zones.
             double unit = ASSETSUnits ? 2.58999 : 1;

@@ -164,14 +164,14 @@ namespace ASSETS
             }
 		}
 		#region ASSETSUI
-		void rh()
+		void DisposeComponents()
         {
             // The designer container exists only if components were added to it.
             if(components != null)
             {
                 components.Dispose();
             }
-        } // rh
+        } // DisposeComponents
         void AdjustASSETS(object sender, EventArgs e)
         {
             MouseSender = false;

@@ -11,15 +11,12 @@ namespace ASSETS
     {
         [FieldOffset(0)] public int Level;
         [FieldOffset(0)] public int ECCategory;
-        [FieldOffset(0)] public int CBString;
         [FieldOffset(0)] public int IFScore;
         [FieldOffset(4)] public int Coverage;
         [FieldOffset(4)] public int SpatialIndex;
-        [FieldOffset(4)] public int CBSSIndex;
         [FieldOffset(4)] public int OECScore;
         [FieldOffset(8)] public int Frequency;
         [FieldOffset(8)] public int TemporalIndex;
-        [FieldOffset(8)] public int CBTSIndex;
         [FieldOffset(8)] public int FOScore;
         [FieldOffset(16)] public double Score;
         [FieldOffset(16)] public double ASSETSGrade;
@@ -45,7 +42,7 @@ namespace ASSETS
         public static OECScores[] OECSAVArray;
 
         // That many bytes of zeroed unmanaged memory.
-        public static void* rd(uint size)
+        public static void* AllocateZeroed(uint size)
         {
             IntPtr block = Marshal.AllocHGlobal((int)size);
             for (int i = 0; i < size; i++) Marshal.WriteByte(block, i, 0);

@@ -235,12 +235,9 @@ namespace ASSETS
             CBTidalFreshwater.Checked = true;
             CBMixing.Checked = true;
             CBSeawater.Checked = true;
-            decimal tempValue = (decimal)TFWArea;
-            NUDTFWArea.Value = tempValue;
-            tempValue = (decimal)MArea;
-            NUDMixingArea.Value = tempValue;
-            tempValue = (decimal)SWArea;
-            NUDSWArea.Value = tempValue;
+            NUDTFWArea.Value = (decimal)TFWArea;
+            NUDMixingArea.Value = (decimal)MArea;
+            NUDSWArea.Value = (decimal)SWArea;
             LBLLatDir.Text = NorthCaption;
             LBLLongDir.Text = WestCaption;
         } // InitializeIntro
@@ -267,34 +264,24 @@ namespace ASSETS
             UseEffluentLoading = true;
             CBUseEffluentLoading.Checked = true;
             RBIFEstuaryLoading.Checked = true;
-            decimal tempValue = (decimal)EstuarySalinity;
-            NUDIFEstuarySalinity.Value = tempValue;
-            tempValue = (decimal)OceanSalinity;
-            NUDIFOceanSalinity.Value = tempValue;
-            tempValue = (decimal)RiverNitrogen;
-            NUDIFRiverNitrogen.Value = tempValue;
-            tempValue = (decimal)OceanNitrogen;
-            NUDIFOceanNitrogen.Value = tempValue;
-            tempValue = (decimal)EffluentLoading;
-            NUDIFEffluentLoading.Value = tempValue;
-            tempValue = (decimal)DilutionVolume;
-            NUDIFDilutionVolume.Value = tempValue;
-            tempValue = (decimal)RiverFlow;
-            NUDIFRiverFlow.Value = tempValue;
+            NUDIFEstuarySalinity.Value = (decimal)EstuarySalinity;
+            NUDIFOceanSalinity.Value = (decimal)OceanSalinity;
+            NUDIFRiverNitrogen.Value = (decimal)RiverNitrogen;
+            NUDIFOceanNitrogen.Value = (decimal)OceanNitrogen;
+            NUDIFEffluentLoading.Value = (decimal)EffluentLoading;
+            NUDIFDilutionVolume.Value = (decimal)DilutionVolume;
+            NUDIFRiverFlow.Value = (decimal)RiverFlow;
             if (ASSETSUnits == false)
             {
-                tempValue = (decimal)TidalRange;
-                NUDIFTidalRange.Value = tempValue;
+                NUDIFTidalRange.Value = (decimal)TidalRange;
             }
             else
             {
                 // The tidal range is held in metres and shown in feet (3.2808399 ft per metre)
                 // when ASSETSUnits is set. For example, 2 m shows as 6.56 ft.
-                tempValue = (decimal)(TidalRange * 3.2808399);
-                NUDIFTidalRange.Value = tempValue;
+                NUDIFTidalRange.Value = (decimal)(TidalRange * 3.2808399);
             }
-            tempValue = (decimal)Stratification;
-            NUDIFStratification.Value = tempValue;
+            NUDIFStratification.Value = (decimal)Stratification;
             SetNUDRanges(EstuaryLoading);
             FillComboBoxIFTidalRegime();
             LBLIFEstuarySalinity.Text = EstuarySalinityCaption;
@@ -315,15 +302,11 @@ namespace ASSETS
         {
             CBIFTidalRegime.Items.Clear();
             CBIFTidalRegime.Text = "";
-            String TempString;
-            TempString = TwoCaption;
-            CBIFTidalRegime.Items.Add(TempString);
-            TempString = OneCaption;
-            CBIFTidalRegime.Items.Add(TempString);
+            CBIFTidalRegime.Items.Add(TwoCaption);
+            CBIFTidalRegime.Items.Add(OneCaption);
             // TwoCaption is added first, so index 0, which is selected, matches the default
             // TidesPerDay of 2.
-            TempString = CBIFTidalRegime.Items[0].ToString();
-            CBIFTidalRegime.Text = TempString;
+            CBIFTidalRegime.Text = CBIFTidalRegime.Items[0].ToString();
         } // FillComboBoxIFTidalRegime
         #endregion
 
@@ -749,7 +732,6 @@ namespace ASSETS
         } // GetSusceptibilityScores
         void FillIFGrid()
         {
-            System.Drawing.Color IFColour;
             // Grade 5 (blue) is best and 1 (red) is worst. The ShowIFClass index is 3 *
             // (NutrientLoadingClass - 1) + (3 - SusceptibilityClass), so susceptibility 3 with
             // loading 1 gives 0. The defaults (3, 3) give grade 1, index 6.
@@ -763,24 +745,21 @@ namespace ASSETS
                             ShowIFClass(2);
                             LBLASSETSIFScore.Text = ASSETSFiveCaption;
                             LBLASSETSIFIndex.Text = LowCaption;
-                            IFColour = System.Drawing.Color.DeepSkyBlue;
-                            PBASSETSIFColour.BackColor = IFColour;
+                            PBASSETSIFColour.BackColor = System.Drawing.Color.DeepSkyBlue;
                             break;
                         case 2:
                             ASSETSIFGrade = 5;
                             ShowIFClass(5);
                             LBLASSETSIFScore.Text = ASSETSFiveCaption;
                             LBLASSETSIFIndex.Text = LowCaption;
-                            IFColour = System.Drawing.Color.DeepSkyBlue;
-                            PBASSETSIFColour.BackColor = IFColour;
+                            PBASSETSIFColour.BackColor = System.Drawing.Color.DeepSkyBlue;
                             break;
                         case 3:
                             ASSETSIFGrade = 4;
                             ShowIFClass(8);
                             LBLASSETSIFScore.Text = ASSETSFourCaption;
                             LBLASSETSIFIndex.Text = ModerateLowCaption;
-                            IFColour = System.Drawing.Color.Green;
-                            PBASSETSIFColour.BackColor = IFColour;
+                            PBASSETSIFColour.BackColor = System.Drawing.Color.Green;
                             break;
                     }
                     break;
@@ -792,24 +771,21 @@ namespace ASSETS
                             ShowIFClass(1);
                             LBLASSETSIFScore.Text = ASSETSFourCaption;
                             LBLASSETSIFIndex.Text = ModerateLowCaption;
-                            IFColour = System.Drawing.Color.Green;
-                            PBASSETSIFColour.BackColor = IFColour;
+                            PBASSETSIFColour.BackColor = System.Drawing.Color.Green;
                             break;
                         case 2:
                             ASSETSIFGrade = 3;
                             ShowIFClass(4);
                             LBLASSETSIFScore.Text = ASSETSThreeCaption;
                             LBLASSETSIFIndex.Text = ModerateCaption;
-                            IFColour = System.Drawing.Color.Yellow;
-                            PBASSETSIFColour.BackColor = IFColour;
+                            PBASSETSIFColour.BackColor = System.Drawing.Color.Yellow;
                             break;
                         case 3:
                             ASSETSIFGrade = 2;
                             ShowIFClass(7);
                             LBLASSETSIFScore.Text = ASSETSTwoCaption;
                             LBLASSETSIFIndex.Text = ModerateHighCaption;
-                            IFColour = System.Drawing.Color.Orange;
-                            PBASSETSIFColour.BackColor = IFColour;
+                            PBASSETSIFColour.BackColor = System.Drawing.Color.Orange;
                             break;
                     }
                     break;
@@ -821,24 +797,21 @@ namespace ASSETS
                             ShowIFClass(0);
                             LBLASSETSIFScore.Text = ASSETSThreeCaption;
                             LBLASSETSIFIndex.Text = ModerateCaption;
-                            IFColour = System.Drawing.Color.Yellow;
-                            PBASSETSIFColour.BackColor = IFColour;
+                            PBASSETSIFColour.BackColor = System.Drawing.Color.Yellow;
                             break;
                         case 2:
                             ASSETSIFGrade = 2;
                             ShowIFClass(3);
                             LBLASSETSIFScore.Text = ASSETSTwoCaption;
                             LBLASSETSIFIndex.Text = ModerateHighCaption;
-                            IFColour = System.Drawing.Color.Orange;
-                            PBASSETSIFColour.BackColor = IFColour;
+                            PBASSETSIFColour.BackColor = System.Drawing.Color.Orange;
                             break;
                         case 3:
                             ASSETSIFGrade = 1;
                             ShowIFClass(6);
                             LBLASSETSIFScore.Text = ASSETSOneCaption;
                             LBLASSETSIFIndex.Text = HighCaption;
-                            IFColour = System.Drawing.Color.Red;
-                            PBASSETSIFColour.BackColor = IFColour;
+                            PBASSETSIFColour.BackColor = System.Drawing.Color.Red;
                             break;
                     }
                     break;

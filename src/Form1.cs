@@ -319,7 +319,6 @@ namespace ASSETS
          */
         void GetIFScores()
         {
-            bool IFEstuarine = true;
             double IFEstuarySalinity;
             double IFOceanSalinity;
             double IFRiverFlow;
@@ -328,14 +327,14 @@ namespace ASSETS
             double IFOceanNitrogen;
             double IFTidalPrism;
             double IFEpsilon;
-            double IFTidalRange;
+            double IFExchange;
             int IFTidesPerDay;
             double IFHumanLoading;
             double IFOceanLoading;
 
             // True selects the salinity mixing method and false selects the tidal prism exchange
             // method.
-            if (EstuaryLoading == IFEstuarine)
+            if (EstuaryLoading)
             {
                 IFEstuarySalinity = EstuarySalinity;
                 if (IFEstuarySalinity == -1e6)
@@ -374,23 +373,22 @@ namespace ASSETS
                 {
                     return;
                 }
-                // IFMillion is 1000^3 = 1e9, despite its name.
-                double IFMillion = Math.Pow(1000, 3.0);
+                double IFBillion = Math.Pow(1000, 3.0);
                 // Effluent loading per year becomes a rate per second (365 days of 86400 s), is
                 // scaled by 1e9, divided by 14.01 (the atomic mass of nitrogen) and then spread
                 // over the river flow, so it adds to the river nitrogen concentration. With the
                 // defaults (15 and 15): 15/365/86400 = 4.76e-7, times 1e9 = 475.6, /14.01 = 33.95,
                 // /15 = 2.26.
-                double IFDays = (IFEffluentLoading / 365.0 / 86400.0) * IFMillion / 14.01 / IFRiverFlow;
+                double IFEffluentNitrogen = (IFEffluentLoading / 365.0 / 86400.0) * IFBillion / 14.01 / IFRiverFlow;
                 // The river-borne share is weighted by the freshwater fraction (ocean salinity
                 // minus estuary salinity) / ocean salinity. With the defaults: (2.26 + 15) * (35 -
                 // 15) / 35 = 9.87.
-                double IFRiver = (IFDays + IFRiverNitrogen) * (IFOceanSalinity - IFEstuarySalinity) / IFOceanSalinity;
+                double IFRiver = (IFEffluentNitrogen + IFRiverNitrogen) * (IFOceanSalinity - IFEstuarySalinity) / IFOceanSalinity;
                 // The ocean-borne share is weighted by the seawater fraction, estuary salinity /
                 // ocean salinity. With the defaults: 15 * 15 / 35 = 6.43, so the human share is
                 // 9.87 / (9.87 + 6.43) = 0.605, which is class 3.
-                double IFUptake = IFOceanNitrogen * IFEstuarySalinity / IFOceanSalinity;
-                IFHumanLoading = IFRiver / (IFUptake + IFRiver);
+                double IFOcean = IFOceanNitrogen * IFEstuarySalinity / IFOceanSalinity;
+                IFHumanLoading = IFRiver / (IFOcean + IFRiver);
             }
             else
             {
@@ -424,8 +422,8 @@ namespace ASSETS
                 {
                     return;
                 }
-                double IFThousand = Math.Pow(1000, 2.0);
-                double IFMillion = Math.Pow(1000, 3.0);
+                double IFMillion = Math.Pow(1000, 2.0);
+                double IFBillion = Math.Pow(1000, 3.0);
                 IFTidesPerDay = TidesPerDay;
                 if (IFTidesPerDay == -9999)
                 {
@@ -447,13 +445,13 @@ namespace ASSETS
                 {
                     TidalPeriod = 89400.0;
                 }
-                double IFDays = (IFEffluentLoading / 365.0 / 86400.0) * IFMillion / 14.01;
+                double IFEffluentRate = (IFEffluentLoading / 365.0 / 86400.0) * IFBillion / 14.01;
                 double IFFlow;
                 double IFPrism;
                 if (ASSETSUnits == false)
                 {
-                    // IFThousand is 1000^2 = 1e6, so the metric prism is scaled by a million.
-                    IFPrism = IFTidalPrism * IFThousand;
+                    // The metric prism is scaled by a million.
+                    IFPrism = IFTidalPrism * IFMillion;
                     IFFlow = IFRiverFlow;
                 }
                 else
@@ -461,18 +459,18 @@ namespace ASSETS
                     // 35.3146667 is cubic feet per cubic metre. The prism, held as shown, is brought
                     // to the same cubic-metre scale as the metric branch above; the river flow is
                     // held in metric units already.
-                    IFPrism = IFTidalPrism * IFMillion / 35.3146667;
+                    IFPrism = IFTidalPrism * IFBillion / 35.3146667;
                     IFFlow = IFRiverFlow;
                 }
-                IFTidalRange = IFPrism * IFEpsilon;
-                double IFVolume = TidalPeriod * IFFlow + IFTidalRange;
+                IFExchange = IFPrism * IFEpsilon;
+                double IFVolume = TidalPeriod * IFFlow + IFExchange;
                 // Nitrogen from the river and effluent is carried by the river flow over one tidal
                 // period. The effluent rate here is not divided by flow, unlike the estuarine
                 // branch.
-                IFHumanLoading = ((IFRiverNitrogen * IFFlow + IFDays) * TidalPeriod) / IFVolume;
-                // IFTidalRange holds prism times Epsilon here, the ocean water exchanged per tide.
+                IFHumanLoading = ((IFRiverNitrogen * IFFlow + IFEffluentRate) * TidalPeriod) / IFVolume;
+                // IFExchange is prism times Epsilon, the ocean water exchanged per tide.
                 // IFVolume divides both shares and cancels in the ratio below.
-                IFOceanLoading = ((IFTidalRange * IFOceanNitrogen) / IFVolume);
+                IFOceanLoading = ((IFExchange * IFOceanNitrogen) / IFVolume);
                 // Normalises to the human fraction of the total. With the metric defaults: prism
                 // 6e8, exchange 3e8, human (225 + 33.95) * 44700 = 1.16e7, ocean 3e8 * 15 = 4.5e9,
                 // giving a share of 0.0026, which is class 1.
@@ -495,7 +493,7 @@ namespace ASSETS
             }
             // Susceptibility is computed only after the loading class is set. The grid is filled
             // only when it succeeds, because FillIFGrid needs both classes.
-            if (GetSusceptibilityScores() == IFEstuarine)
+            if (GetSusceptibilityScores())
             {
                 FillIFGrid();
             }

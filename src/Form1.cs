@@ -500,7 +500,6 @@ namespace ASSETS
         } // GetIFScores
         bool GetSusceptibilityScores()
         {
-            bool IFEstuarine = true;
             double IFStratification;
             // A failed call leaves these two at the sentinel. DilutionClass, FlushingClass and
             // SusceptibilityClass keep whatever they held before.
@@ -527,24 +526,16 @@ namespace ASSETS
             {
                 return false;
             }
-            double IFBAY;
+            double IFVolumeCubicFeet;
             double IFDilution;
             double IFFlushing;
             // The volume, river flow and tidal range are held in metric units whatever the units
-            // shown (UpdateNUD converts a US entry back), so the metric branches always apply.
-            bool IFUnits = false;
-            if (IFUnits == false)
-            {
-                // The metric value is scaled by 1e6 and then converted to cubic feet (35.3146667
-                // per cubic metre). With the default 15: 15e6 * 35.3146667 = 5.30e8.
-                IFBAY = Math.Pow(1000, 2.0) * IFVolume * 35.3146667;
-            }
-            else
-            {
-                IFBAY = Math.Pow(1000, 3.0) * IFVolume;
-            }
-            double IFBathymetry;
-            if (EstuaryLoading == IFEstuarine)
+            // shown (UpdateNUD converts a US entry back), so the metric conversions always apply.
+            // The metric value is scaled by 1e6 and then converted to cubic feet (35.3146667
+            // per cubic metre). With the default 15: 15e6 * 35.3146667 = 5.30e8.
+            IFVolumeCubicFeet = Math.Pow(1000, 2.0) * IFVolume * 35.3146667;
+            double IFRangeFeet;
+            if (EstuaryLoading)
             {
                 IFStratification = Stratification;
                 if (IFStratification == -1e6)
@@ -557,7 +548,7 @@ namespace ASSETS
                 }
                 if (IFStratification < 30.0)
                 {
-                    IFDilution = 1 / IFBAY;
+                    IFDilution = 1 / IFVolumeCubicFeet;
                     // Dilution is the reciprocal of volume, so a larger water body gives high
                     // dilution, class 3. Below 5e-12 means a volume above 2e11, and above 5e-11
                     // means below 2e10. The default 1.89e-9 gives class 1.
@@ -580,8 +571,8 @@ namespace ASSETS
                     // When Stratification is 30 or more, only the freshwater fraction of the
                     // volume counts. This reads the salinity fields directly, without the sentinel
                     // checks used for the other inputs.
-                    IFBAY = (IFOceanSalinity - EstuarySalinity) * IFBAY / IFOceanSalinity;
-                    IFDilution = 1 / IFBAY;
+                    IFVolumeCubicFeet = (IFOceanSalinity - EstuarySalinity) * IFVolumeCubicFeet / IFOceanSalinity;
+                    IFDilution = 1 / IFVolumeCubicFeet;
                     if (IFDilution < 0.000000000005)
                     {
                         DilutionClass = 3;
@@ -598,7 +589,7 @@ namespace ASSETS
             }
             else
             {
-                IFDilution = 1 / IFBAY;
+                IFDilution = 1 / IFVolumeCubicFeet;
                 if (IFDilution < 0.000000000005)
                 {
                     DilutionClass = 3;
@@ -612,33 +603,18 @@ namespace ASSETS
                     DilutionClass = 2;
                 }
             }
-            if (IFUnits == false)
-            {
-                // The tidal range is compared in feet (3.2808399 ft per metre), so metric values
-                // are converted first. The bands are above 6 ft, 2.5 ft or less, and in between.
-                IFBathymetry = IFRange * 3.2808399;
-            }
-            else
-            {
-                IFBathymetry = IFRange;
-            }
-            double IFFlushingFlow;
-            if (IFUnits == false)
-            {
-                IFFlushingFlow = IFFlow * 35.3146667;
-            }
-            else
-            {
-                IFFlushingFlow = IFFlow;
-            }
+            // The tidal range is compared in feet (3.2808399 ft per metre), so metric values
+            // are converted first. The bands are above 6 ft, 2.5 ft or less, and in between.
+            IFRangeFeet = IFRange * 3.2808399;
+            double IFFlushingFlow = IFFlow * 35.3146667;
             // Flow over volume, in the same cubic-foot scale for both unit systems. With the
             // defaults: 529.7 / 5.30e8 = 1.0e-6, which is class 1.
-            IFFlushing = IFFlushingFlow / IFBAY;
+            IFFlushing = IFFlushingFlow / IFVolumeCubicFeet;
             SusceptibilityDilution = IFDilution;
             SusceptibilityFlushing = IFFlushing;
             // When the range is above 6 ft, flushing can only be class 2 or 3, never class 1. The
             // two lower bands use the same 0.05 and 0.005 limits.
-            if (IFBathymetry > 6.0)
+            if (IFRangeFeet > 6.0)
             {
                 if (IFFlushing >= 0.005)
                 {
@@ -649,7 +625,7 @@ namespace ASSETS
                     FlushingClass = 2;
                 }
             }
-            else if (IFBathymetry <= 2.5)
+            else if (IFRangeFeet <= 2.5)
             {
                 if (IFFlushing >= 0.05)
                 {

@@ -1,25 +1,9 @@
 #region Using directives
 using System;
-using System.Data;
-using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
 using System.Globalization;
 using System.Reflection;
 using System.Resources;
-using System.Text;
 using System.Threading;
-using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
-
-using GMap.NET;
-using GMap.NET.MapProviders;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
-
-using SpreadsheetGear;
-using SpreadsheetGear.Shapes;
-using SpreadsheetGear.Windows.Forms;
 #endregion
 
 namespace ASSETS
@@ -163,7 +147,6 @@ namespace ASSETS
                 }
             }
 		}
-		#region ASSETSUI
 		void DisposeComponents()
         {
             // The designer container exists only if components were added to it.
@@ -847,7 +830,6 @@ namespace ASSETS
                     break;
             }
         } // FillIFGrid
-        #endregion
         #endregion
     }
 }

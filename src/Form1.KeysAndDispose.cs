@@ -1,22 +1,4 @@
-using System.Drawing;
 using System.Windows.Forms;
-using Color = System.Drawing.Color;
-using Application = System.Windows.Forms.Application;
-using Clipboard = System.Windows.Forms.Clipboard;
-using ComboBox = System.Windows.Forms.ComboBox;
-using Control = System.Windows.Forms.Control;
-using DataVisualization = System.Windows.Forms.DataVisualization;
-using DialogResult = System.Windows.Forms.DialogResult;
-using Keys = System.Windows.Forms.Keys;
-using MessageBox = System.Windows.Forms.MessageBox;
-using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
-using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
-using Panel = System.Windows.Forms.Panel;
-using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
-using Screen = System.Windows.Forms.Screen;
-using SplitterPanel = System.Windows.Forms.SplitterPanel;
-using TextBox = System.Windows.Forms.TextBox;
-using ToolTip = System.Windows.Forms.ToolTip;
 
 namespace ASSETS
 {
@@ -56,7 +38,7 @@ namespace ASSETS
         /// The attribute lets corrupted-state exceptions raised while releasing resources be
         /// handled by this method's exception blocks rather than bypassing them.
         /// </summary>
-        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]   //Add because of COMException.
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
         protected override void Dispose(bool disposing)
         {
             if (disposing)

@@ -11,8 +11,6 @@ namespace ASSETS
 	{
 		private void FillECGrid()
 		{
-			bool rv = true;
-
 			LBLECEcosystemStatus.Visible = false;
 			PBASSETSECGood.Visible = false;
 			PBASSETSECBad.Visible = false;
@@ -156,7 +154,7 @@ namespace ASSETS
 
 					h = ASSETSMacroalgaeScore;
 					if (h == -9.9) {
-						if (MacroalgaeNotAppAreaDominant == rv) {
+						if (MacroalgaeNotAppAreaDominant) {
 							LBLASSETSOECMacroalgae.Text = NotApplicableCaption;
 						} else {
 							LBLASSETSOECMacroalgae.Text = UnknownCaption;
@@ -171,7 +169,7 @@ namespace ASSETS
 
 					h = ASSETSSAVScore;
 					if (h == -9.9) {
-						if (SAVNotAppAreaDominant == rv) {
+						if (SAVNotAppAreaDominant) {
 							LBLASSETSOECSAV.Text = NotApplicableCaption;
 						} else {
 							LBLASSETSOECSAV.Text = UnknownCaption;
@@ -227,14 +225,11 @@ namespace ASSETS
 			//'GoodState is true to display Good pic
 			//''GoodState is false to display Bad pic
 
-
-			bool rv = true;
-
 			LBLECEcosystemStatus.Visible = false;
 			PBASSETSECGood.Visible = false;
 			PBASSETSECBad.Visible = false;
 
-			if (GoodState == rv) {
+			if (GoodState) {
 				LBLECEcosystemStatus.SetBounds(172, 10, 143, 20);
 				LBLECEcosystemStatus.Text = HealthySystemCaption;
 				//'329 X 188
@@ -351,9 +346,7 @@ namespace ASSETS
 		{
 			//'initializes the future outlook sliders and data storage
 
-			bool rv2 = false;
-
-			DetailedFutureOutlook = rv2;
+			DetailedFutureOutlook = false;
 
 			AgricultureDetail = 5;
 			PopulationDetail = 5;
@@ -427,10 +420,8 @@ namespace ASSETS
 			double psi = default;
 			double ssi = default;
 
-			bool rv = true;
-
 			//'if detailed FO, do the following
-			if (DetailedFutureOutlook == rv) {
+			if (DetailedFutureOutlook) {
                 switch (AgricultureDetail - 1)
                 {
 
@@ -537,7 +528,7 @@ namespace ASSETS
 
 			//'if susceptibility scores are entered, then call the fillgrid sub to
 			//'display the results.
-			if (GetSusceptibilityScores() == rv) {
+			if (GetSusceptibilityScores()) {
 				FillFOGrid();
 			}
 
@@ -545,21 +536,20 @@ namespace ASSETS
 
 		private double CalculateUnknownArea(double ATFWSymptomScore, double AMSymptomScore, double ASWSymptomScore)
 		{
-			bool rv = true;
 			double rt = 0d;
 
 			//'TFW
-			if (CBTidalFreshwater.Checked == rv && TFWArea != -1e+06 && (ATFWSymptomScore == -9.9 || ATFWSymptomScore == -8.8)) {
+			if (CBTidalFreshwater.Checked && TFWArea != -1e+06 && (ATFWSymptomScore == -9.9 || ATFWSymptomScore == -8.8)) {
 				rt = TFWArea;
 			}
 
 			//'Mixing
-			if (CBMixing.Checked == rv && MArea != -1e+06 && (AMSymptomScore == -9.9 || AMSymptomScore == -8.8)) {
+			if (CBMixing.Checked && MArea != -1e+06 && (AMSymptomScore == -9.9 || AMSymptomScore == -8.8)) {
 				rt = MArea + rt;
 			}
 
 			//'Seawater
-			if (CBSeawater.Checked == rv && SWArea != -1e+06 && (ASWSymptomScore == -9.9 || ASWSymptomScore == -8.8)) {
+			if (CBSeawater.Checked && SWArea != -1e+06 && (ASWSymptomScore == -9.9 || ASWSymptomScore == -8.8)) {
 				rt = SWArea + rt;
 			}
 			return rt;
@@ -567,10 +557,9 @@ namespace ASSETS
 
 		private double CalculateNotApplicableArea(double ATFWSymptomScore, double AMSymptomScore, double ASWSymptomScore)
 		{
-			bool rv = true;
 			double rt = 0d;
 			//'TFW
-			if (CBTidalFreshwater.Checked == rv) {
+			if (CBTidalFreshwater.Checked) {
 				double tfw;
 				tfw = TFWArea;
 				if (tfw != -1e+06 && (ATFWSymptomScore == -8.8)) {
@@ -579,7 +568,7 @@ namespace ASSETS
 			}
 
 			//'Mixing
-			if (CBMixing.Checked == rv) {
+			if (CBMixing.Checked) {
 				double m;
 				m = MArea;
 				if (m != -1e+06 && (AMSymptomScore == -8.8)) {
@@ -588,7 +577,7 @@ namespace ASSETS
 			}
 
 			//'Seawater
-			if (CBSeawater.Checked == rv) {
+			if (CBSeawater.Checked) {
 				double sw;
 				sw = SWArea;
 				if (sw != -1e+06 && (ASWSymptomScore == -8.8)) {
@@ -601,8 +590,6 @@ namespace ASSETS
 
 		private void PositionECSummaryTable()
 		{
-			bool rv = true;
-
 			LBLOECSummaryTFW.Visible = false;
 			LBLOECSummaryM.Visible = false;
 			LBLOECSummarySW.Visible = false;
@@ -640,15 +627,15 @@ namespace ASSETS
 			LBLOECSummarySWArea.Visible = false;
 			LBLOECSummaryArea.Visible = false;
 
-			if (CBTidalFreshwater.Checked == rv) {
+			if (CBTidalFreshwater.Checked) {
 				LBLOECSummaryTFW.Visible = true;
 			}
 
-			if (CBMixing.Checked == rv) {
+			if (CBMixing.Checked) {
 				LBLOECSummaryM.Visible = true;
 			}
 
-			if (CBSeawater.Checked == rv) {
+			if (CBSeawater.Checked) {
 				LBLOECSummarySW.Visible = true;
 			}
 		}

@@ -324,10 +324,7 @@ namespace ASSETS
 			PBASSETSFOColour.Visible = true;
 			LBLASSETSFOScore.Visible = true;
 
-			int t;
-			t = FOPressureChangeClass;
-
-            switch (t)
+            switch (FOPressureChangeClass)
             {
                 case 1:
                     LBLASSETSFONutrientPressures.Text = DecreaseCaption;
@@ -387,24 +384,16 @@ namespace ASSETS
 			//'algorithm in order to maintain synchronous data display.
 
 			LBLFODilutionVolume.Text = LBLIFDilutionVolume.Text;
-			decimal dvolume;
-			dvolume = NUDIFDilutionVolume.Value;
-			NUDFODilutionVolume.Value = dvolume;
+			NUDFODilutionVolume.Value = NUDIFDilutionVolume.Value;
 
 			LBLFORiverFlow.Text = LBLIFRiverFlow.Text;
-			decimal riverflow;
-			riverflow = NUDIFRiverFlow.Value;
-			NUDFORiverFlow.Value = riverflow;
+			NUDFORiverFlow.Value = NUDIFRiverFlow.Value;
 
 			LBLFOTidalRange.Text = LBLIFTidalRange.Text;
-			decimal tidalrange;
-			tidalrange = NUDIFTidalRange.Value;
-			NUDFOTidalRange.Value = tidalrange;
+			NUDFOTidalRange.Value = NUDIFTidalRange.Value;
 
 			LBLFOStratification.Text = LBLIFStratification.Text;
-			decimal strat;
-			strat = NUDIFStratification.Value;
-			NUDFOStratification.Value = strat;
+			NUDFOStratification.Value = NUDIFStratification.Value;
 
 			//'since the basic data has changed, this will update change in press and
 			//'nutrient susceptibility scores
@@ -495,7 +484,7 @@ namespace ASSETS
                 }
 
                 double ff;
-				double poa = (float)OverallChangeInPressure / 10d;
+				double poa = OverallChangeInPressure / 10d;
 				ff = poa * psi * ssi + (1d - poa) * asi;
 				if (ff <= 2.5) {
 					FOPressureChangeClass = 1;
@@ -560,28 +549,22 @@ namespace ASSETS
 			double rt = 0d;
 			//'TFW
 			if (CBTidalFreshwater.Checked) {
-				double tfw;
-				tfw = TFWArea;
-				if (tfw != -1e+06 && (ATFWSymptomScore == -8.8)) {
-					rt = tfw;
+				if (TFWArea != -1e+06 && (ATFWSymptomScore == -8.8)) {
+					rt = TFWArea;
 				}
 			}
 
 			//'Mixing
 			if (CBMixing.Checked) {
-				double m;
-				m = MArea;
-				if (m != -1e+06 && (AMSymptomScore == -8.8)) {
-					rt = m + rt;
+				if (MArea != -1e+06 && (AMSymptomScore == -8.8)) {
+					rt = MArea + rt;
 				}
 			}
 
 			//'Seawater
 			if (CBSeawater.Checked) {
-				double sw;
-				sw = SWArea;
-				if (sw != -1e+06 && (ASWSymptomScore == -8.8)) {
-					rt = sw + rt;
+				if (SWArea != -1e+06 && (ASWSymptomScore == -8.8)) {
+					rt = SWArea + rt;
 				}
 			}
 			
@@ -685,19 +668,12 @@ namespace ASSETS
             SWDissolvedOxygenSpatial = -9999;
             SWDissolvedOxygenTemporal = -9999;
 
-			decimal val;
-			val = (decimal)cmax;
-            NUDOECTFWChlorophyll.Value = val;
-            val = (decimal)MChlorophyll;
-            NUDOECMChlorophyll.Value = val;
-            val = (decimal)SWChlorophyll;
-            NUDOECSWChlorophyll.Value = val;
-            val = (decimal)TFWDissolvedOxygen;
-            NUDOECTFWDissolvedOxygen.Value = val;
-            val = (decimal)MDissolvedOxygen;
-            NUDOECMDissolvedOxygen.Value = val;
-            val = (decimal)SWDissolvedOxygen;
-            NUDOECSWDissolvedOxygen.Value = val;
+            NUDOECTFWChlorophyll.Value = (decimal)cmax;
+            NUDOECMChlorophyll.Value = (decimal)MChlorophyll;
+            NUDOECSWChlorophyll.Value = (decimal)SWChlorophyll;
+            NUDOECTFWDissolvedOxygen.Value = (decimal)TFWDissolvedOxygen;
+            NUDOECMDissolvedOxygen.Value = (decimal)MDissolvedOxygen;
+            NUDOECSWDissolvedOxygen.Value = (decimal)SWDissolvedOxygen;
 
             LBLECEcosystemStatus.Visible = false;
             PBASSETSECGood.Visible = false;

@@ -15,13 +15,13 @@ namespace ASSETS
 			PBASSETSECGood.Visible = false;
 			PBASSETSECBad.Visible = false;
 
-			double t = ASSETSPrimarySymptomScore;
+			double primaryScore = ASSETSPrimarySymptomScore;
 
-			if (t != -1e+06) {
-				double s = ASSETSSecondarySymptomScore;
+			if (primaryScore != -1e+06) {
+				double secondaryScore = ASSETSSecondarySymptomScore;
 				//'if we have a primary and secondary symptoms score and none are unknown, generate assets results
 				//'unknown values are -9.9
-				if (s != -1e+06 && t != -9.9 && s != -9.9) {
+				if (secondaryScore != -1e+06 && primaryScore != -9.9 && secondaryScore != -9.9) {
 					LBLASSETSOECPrimarySymptoms.Visible = true;
 					LBLASSETSOECSecondarySymptoms.Visible = true;
 					LBLASSETSOECChlorophyll.Visible = true;
@@ -33,12 +33,10 @@ namespace ASSETS
 					LBLASSETSOECScore.Visible = true;
 					PBASSETSECColour.Visible = true;
 
-					t = ASSETSPrimarySymptomScore;
-					if (t <= 0.3) {
+					if (primaryScore <= 0.3) {
 						LBLASSETSOECPrimarySymptoms.Text = LowCaption;
-						s = ASSETSSecondarySymptomScore;
 						//         secondary symptoms are low i.e.<=0.3
-						if (s <= 0.3) {
+						if (secondaryScore <= 0.3) {
 							LBLASSETSOECSecondarySymptoms.Text = LowCaption;
 							ASSETSOECGrade = 5;
 							ShowECClass(2);
@@ -47,7 +45,7 @@ namespace ASSETS
 							LBLASSETSOECScore.Text = ASSETSFiveCaption;
 							LBLASSETSOECIndex.Text = LowCaption;
 						//secondary symptoms are moderate-low i.e.<= 0.6 & >0.3
-						} else if (s > 0.3 && s <= 0.6) {
+						} else if (secondaryScore > 0.3 && secondaryScore <= 0.6) {
 
 							LBLASSETSOECSecondarySymptoms.Text = ModerateLowCaption;
 							ASSETSOECGrade = 4;
@@ -57,7 +55,7 @@ namespace ASSETS
 							LBLASSETSOECScore.Text = ASSETSFourCaption;
 							LBLASSETSOECIndex.Text = ModerateLowCaption;
 						//secondary symptoms are high i.e.>0.6
-						} else if (s > 0.6) {
+						} else if (secondaryScore > 0.6) {
 
 							LBLASSETSOECSecondarySymptoms.Text = HighCaption;
 							ASSETSOECGrade = 2;
@@ -67,13 +65,12 @@ namespace ASSETS
 							LBLASSETSOECScore.Text = ASSETSTwoCaption;
 							LBLASSETSOECIndex.Text = ModerateHighCaption;
 						}
-					} else if (t > 0.3 && t <= 0.6) {
+					} else if (primaryScore > 0.3 && primaryScore <= 0.6) {
 
 						LBLASSETSOECPrimarySymptoms.Text = ModerateCaption;
-						s = ASSETSSecondarySymptomScore;
 
 						//         secondary symptoms are low
-						if (s <= 0.3) {
+						if (secondaryScore <= 0.3) {
 
 							LBLASSETSOECSecondarySymptoms.Text = LowCaption;
 							ASSETSOECGrade = 4;
@@ -83,7 +80,7 @@ namespace ASSETS
 							LBLASSETSOECScore.Text = ASSETSFourCaption;
 							LBLASSETSOECIndex.Text = ModerateLowCaption;
 						//        secondary symptoms are moderate
-						} else if (s > 0.3 && s <= 0.6) {
+						} else if (secondaryScore > 0.3 && secondaryScore <= 0.6) {
 
 							LBLASSETSOECSecondarySymptoms.Text = ModerateCaption;
 							ASSETSOECGrade = 3;
@@ -92,7 +89,7 @@ namespace ASSETS
 							LBLASSETSOECScore.Text = ASSETSThreeCaption;
 							LBLASSETSOECIndex.Text = ModerateCaption;
 						//         secondary symptoms are high
-						} else if (s > 0.6) {
+						} else if (secondaryScore > 0.6) {
 
 							LBLASSETSOECSecondarySymptoms.Text = HighCaption;
 							ASSETSOECGrade = 1;
@@ -103,13 +100,12 @@ namespace ASSETS
 							LBLASSETSOECIndex.Text = HighCaption;
 						}
 					//primary symptom score >0.60
-					} else if (t > 0.6) {
+					} else if (primaryScore > 0.6) {
 
 						LBLASSETSOECPrimarySymptoms.Text = HighCaption;
-						s = ASSETSSecondarySymptomScore;
 
 						//        secondary symptoms are low
-						if (s <= 0.3) {
+						if (secondaryScore <= 0.3) {
 
 							LBLASSETSOECSecondarySymptoms.Text = LowCaption;
 							ASSETSOECGrade = 3;
@@ -118,7 +114,7 @@ namespace ASSETS
 							LBLASSETSOECScore.Text = ASSETSThreeCaption;
 							LBLASSETSOECIndex.Text = ModerateCaption;
 						//secondary symptoms are moderate i.e.<=0.6 and >0.3
-						} else if (s > 0.3 && s <= 0.6) {
+						} else if (secondaryScore > 0.3 && secondaryScore <= 0.6) {
 
 							LBLASSETSOECSecondarySymptoms.Text = ModerateCaption;
 							ASSETSOECGrade = 2;
@@ -128,7 +124,7 @@ namespace ASSETS
 							LBLASSETSOECScore.Text = ASSETSTwoCaption;
 							LBLASSETSOECIndex.Text = ModerateHighCaption;
 						//secondary symptoms are high i.e.>0.6
-						} else if (s > 0.6) {
+						} else if (secondaryScore > 0.6) {
 
 							LBLASSETSOECSecondarySymptoms.Text = HighCaption;
 							ASSETSOECGrade = 1;
@@ -141,64 +137,64 @@ namespace ASSETS
 
 					}
 
-					double h = ASSETSChlorophyllScore;
-					if (h == -9.9) {
+					double symptomScore = ASSETSChlorophyllScore;
+					if (symptomScore == -9.9) {
 						LBLASSETSOECChlorophyll.Text = UnknownCaption;
-					} else if (h <= 0.3) {
+					} else if (symptomScore <= 0.3) {
 						LBLASSETSOECChlorophyll.Text = LowCaption;
-					} else if (h > 0.6) {
+					} else if (symptomScore > 0.6) {
 						LBLASSETSOECChlorophyll.Text = HighCaption;
 					} else {
 						LBLASSETSOECChlorophyll.Text = ModerateCaption;
 					}
 
-					h = ASSETSMacroalgaeScore;
-					if (h == -9.9) {
+					symptomScore = ASSETSMacroalgaeScore;
+					if (symptomScore == -9.9) {
 						if (MacroalgaeNotAppAreaDominant) {
 							LBLASSETSOECMacroalgae.Text = NotApplicableCaption;
 						} else {
 							LBLASSETSOECMacroalgae.Text = UnknownCaption;
 						}
-					} else if (h <= 0.3) {
+					} else if (symptomScore <= 0.3) {
 						LBLASSETSOECMacroalgae.Text = LowCaption;
-					} else if (h > 0.6) {
+					} else if (symptomScore > 0.6) {
 						LBLASSETSOECMacroalgae.Text = HighCaption;
 					} else {
 						LBLASSETSOECMacroalgae.Text = ModerateCaption;
 					}
 
-					h = ASSETSSAVScore;
-					if (h == -9.9) {
+					symptomScore = ASSETSSAVScore;
+					if (symptomScore == -9.9) {
 						if (SAVNotAppAreaDominant) {
 							LBLASSETSOECSAV.Text = NotApplicableCaption;
 						} else {
 							LBLASSETSOECSAV.Text = UnknownCaption;
 						}
-					} else if (h <= 0.3) {
+					} else if (symptomScore <= 0.3) {
 						LBLASSETSOECSAV.Text = LowCaption;
-					} else if (h > 0.6) {
+					} else if (symptomScore > 0.6) {
 						LBLASSETSOECSAV.Text = HighCaption;
 					} else {
 						LBLASSETSOECSAV.Text = ModerateCaption;
 					}
 
-					h = ASSETSHABScore;
-					if (h == -9.9) {
+					symptomScore = ASSETSHABScore;
+					if (symptomScore == -9.9) {
 						LBLASSETSOECHAB.Text = UnknownCaption;
-					} else if (h <= 0.3) {
+					} else if (symptomScore <= 0.3) {
 						LBLASSETSOECHAB.Text = LowCaption;
-					} else if (h > 0.6) {
+					} else if (symptomScore > 0.6) {
 						LBLASSETSOECHAB.Text = HighCaption;
 					} else {
 						LBLASSETSOECHAB.Text = ModerateCaption;
 					}
 
-					h = ASSETSDissolvedOxygenScore;
-					if (h == -9.9) {
+					symptomScore = ASSETSDissolvedOxygenScore;
+					if (symptomScore == -9.9) {
 						LBLASSETSOECDissolvedOxygen.Text = UnknownCaption;
-					} else if (h <= 0.3) {
+					} else if (symptomScore <= 0.3) {
 						LBLASSETSOECDissolvedOxygen.Text = LowCaption;
-					} else if (h > 0.6) {
+					} else if (symptomScore > 0.6) {
 						LBLASSETSOECDissolvedOxygen.Text = HighCaption;
 					} else {
 						LBLASSETSOECDissolvedOxygen.Text = ModerateCaption;
@@ -249,68 +245,64 @@ namespace ASSETS
 
 		private void FillFOGrid()
 		{
-			int r;
-			r = SusceptibilityClass;
-			if (r == 1) {
-				int s;
-				s = FOPressureChangeClass;
-				if (s == 1) {
+			int susceptibility = SusceptibilityClass;
+			if (susceptibility == 1) {
+				int pressureChange = FOPressureChangeClass;
+				if (pressureChange == 1) {
 					ASSETSFOGrade = 5;
 					ShowFOClass(2); //'nutrient improvement - high susceptibility
 					LBLASSETSFOScore.Text = ASSETSFiveCaption;
 					LBLASSETSFOIndex.Text = ImproveHighCaption;
 					PBASSETSFOColour.BackColor = System.Drawing.Color.DeepSkyBlue;
-				} else if (s == 2) {
+				} else if (pressureChange == 2) {
 					ASSETSFOGrade = 3;
 					ShowFOClass(5); //'No change in nutrients - high susceptibility
 					LBLASSETSFOScore.Text = ASSETSThreeCaption;
 					LBLASSETSFOIndex.Text = NoChangeCaption;
 					PBASSETSFOColour.BackColor = System.Drawing.Color.Yellow;
-				} else if (s == 3) {
+				} else if (pressureChange == 3) {
 					ASSETSFOGrade = 2;
 					ShowFOClass(8);
 					LBLASSETSFOScore.Text = ASSETSTwoCaption;
 					LBLASSETSFOIndex.Text = WorsenLowCaption;
 					PBASSETSFOColour.BackColor = System.Drawing.Color.Orange;
 				}
-			} else if (r == 2) {
-				int s;
-				s = FOPressureChangeClass;
-				if (s == 1) {
+			} else if (susceptibility == 2) {
+				int pressureChange = FOPressureChangeClass;
+				if (pressureChange == 1) {
 					ASSETSFOGrade = 4;
 					ShowFOClass(1);
 					LBLASSETSFOScore.Text = ASSETSFourCaption;
 					LBLASSETSFOIndex.Text = ImproveLowCaption;
 					PBASSETSFOColour.BackColor = System.Drawing.Color.Green;
-				} else if (s == 2) {
+				} else if (pressureChange == 2) {
 					ASSETSFOGrade = 3;
 					ShowFOClass(4);
 					LBLASSETSFOScore.Text = ASSETSThreeCaption;
 					LBLASSETSFOIndex.Text = NoChangeCaption;
 					PBASSETSFOColour.BackColor = System.Drawing.Color.Yellow;
-				} else if (s == 3) {
+				} else if (pressureChange == 3) {
 					ASSETSFOGrade = 1;
 					ShowFOClass(7);
 					LBLASSETSFOScore.Text = ASSETSOneCaption;
 					LBLASSETSFOIndex.Text = WorsenHighCaption;
 					PBASSETSFOColour.BackColor = System.Drawing.Color.Red;
 				}
-			} else if (r == 3) {
-				int s;
-				s = FOPressureChangeClass;
-				if (s == 1) {
+			} else if (susceptibility == 3) {
+				int pressureChange = FOPressureChangeClass;
+				if (pressureChange == 1) {
 					ASSETSFOGrade = 4;
 					ShowFOClass(0);
 					LBLASSETSFOScore.Text = ASSETSFourCaption;
 					LBLASSETSFOIndex.Text = ImproveLowCaption;
 					PBASSETSFOColour.BackColor = System.Drawing.Color.Green;
-				} else if (s == 2) {
+				} else if (pressureChange == 2) {
 					ASSETSFOGrade = 3;
 					ShowFOClass(3);
 					LBLASSETSFOScore.Text = ASSETSThreeCaption;
 					LBLASSETSFOIndex.Text = NoChangeCaption;
 					PBASSETSFOColour.BackColor = System.Drawing.Color.Yellow;
-				} else if (s == 3) {
+				} else if (pressureChange == 3) {
 					ASSETSFOGrade = 1;
 					ShowFOClass(6);
 					LBLASSETSFOScore.Text = ASSETSOneCaption;
@@ -483,12 +475,11 @@ namespace ASSETS
                         break;
                 }
 
-                double ff;
 				double poa = OverallChangeInPressure / 10d;
-				ff = poa * psi * ssi + (1d - poa) * asi;
-				if (ff <= 2.5) {
+				double pressureScore = poa * psi * ssi + (1d - poa) * asi;
+				if (pressureScore <= 2.5) {
 					FOPressureChangeClass = 1;
-				} else if (ff > 4.5) {
+				} else if (pressureScore > 4.5) {
 					FOPressureChangeClass = 3;
 				} else {
 					FOPressureChangeClass = 2;
@@ -525,50 +516,50 @@ namespace ASSETS
 
 		private double CalculateUnknownArea(double ATFWSymptomScore, double AMSymptomScore, double ASWSymptomScore)
 		{
-			double rt = 0d;
+			double unknownArea = 0d;
 
 			//'TFW
 			if (CBTidalFreshwater.Checked && TFWArea != -1e+06 && (ATFWSymptomScore == -9.9 || ATFWSymptomScore == -8.8)) {
-				rt = TFWArea;
+				unknownArea = TFWArea;
 			}
 
 			//'Mixing
 			if (CBMixing.Checked && MArea != -1e+06 && (AMSymptomScore == -9.9 || AMSymptomScore == -8.8)) {
-				rt = MArea + rt;
+				unknownArea = MArea + unknownArea;
 			}
 
 			//'Seawater
 			if (CBSeawater.Checked && SWArea != -1e+06 && (ASWSymptomScore == -9.9 || ASWSymptomScore == -8.8)) {
-				rt = SWArea + rt;
+				unknownArea = SWArea + unknownArea;
 			}
-			return rt;
+			return unknownArea;
 		}
 
 		private double CalculateNotApplicableArea(double ATFWSymptomScore, double AMSymptomScore, double ASWSymptomScore)
 		{
-			double rt = 0d;
+			double notApplicableArea = 0d;
 			//'TFW
 			if (CBTidalFreshwater.Checked) {
 				if (TFWArea != -1e+06 && (ATFWSymptomScore == -8.8)) {
-					rt = TFWArea;
+					notApplicableArea = TFWArea;
 				}
 			}
 
 			//'Mixing
 			if (CBMixing.Checked) {
 				if (MArea != -1e+06 && (AMSymptomScore == -8.8)) {
-					rt = MArea + rt;
+					notApplicableArea = MArea + notApplicableArea;
 				}
 			}
 
 			//'Seawater
 			if (CBSeawater.Checked) {
 				if (SWArea != -1e+06 && (ASWSymptomScore == -8.8)) {
-					rt = SWArea + rt;
+					notApplicableArea = SWArea + notApplicableArea;
 				}
 			}
 			
-			return rt;
+			return notApplicableArea;
 		}
 
 		private void PositionECSummaryTable()

@@ -1,8 +1,3 @@
-using Microsoft.VisualBasic;
-using System.Drawing;
-using System.Drawing.Imaging;
-using System.Linq;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace ASSETS
@@ -216,7 +211,7 @@ namespace ASSETS
 
         }
 
-		private void ShowECImage([MarshalAs(UnmanagedType.U1)] bool GoodState)
+		private void ShowECImage(bool GoodState)
 		{
 			//'GoodState is true to display Good pic
 			//''GoodState is false to display Bad pic

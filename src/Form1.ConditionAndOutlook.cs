@@ -1,8 +1,3 @@
-using Microsoft.VisualBasic;
-using System.Drawing;
-using System.Drawing.Imaging;
-using System.Linq;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace ASSETS
@@ -11,19 +6,17 @@ namespace ASSETS
 	{
 		private void FillECGrid()
 		{
-			bool rv = true;
-
 			LBLECEcosystemStatus.Visible = false;
 			PBASSETSECGood.Visible = false;
 			PBASSETSECBad.Visible = false;
 
-			double t = ASSETSPrimarySymptomScore;
+			double primaryScore = ASSETSPrimarySymptomScore;
 
-			if (t != -1e+06) {
-				double s = ASSETSSecondarySymptomScore;
+			if (primaryScore != -1e+06) {
+				double secondaryScore = ASSETSSecondarySymptomScore;
 				//'if we have a primary and secondary symptoms score and none are unknown, generate assets results
 				//'unknown values are -9.9
-				if (s != -1e+06 && t != -9.9 && s != -9.9) {
+				if (secondaryScore != -1e+06 && primaryScore != -9.9 && secondaryScore != -9.9) {
 					LBLASSETSOECPrimarySymptoms.Visible = true;
 					LBLASSETSOECSecondarySymptoms.Visible = true;
 					LBLASSETSOECChlorophyll.Visible = true;
@@ -35,12 +28,10 @@ namespace ASSETS
 					LBLASSETSOECScore.Visible = true;
 					PBASSETSECColour.Visible = true;
 
-					t = ASSETSPrimarySymptomScore;
-					if (t <= 0.3) {
+					if (primaryScore <= 0.3) {
 						LBLASSETSOECPrimarySymptoms.Text = LowCaption;
-						s = ASSETSSecondarySymptomScore;
 						//         secondary symptoms are low i.e.<=0.3
-						if (s <= 0.3) {
+						if (secondaryScore <= 0.3) {
 							LBLASSETSOECSecondarySymptoms.Text = LowCaption;
 							ASSETSOECGrade = 5;
 							ShowECClass(2);
@@ -49,7 +40,7 @@ namespace ASSETS
 							LBLASSETSOECScore.Text = ASSETSFiveCaption;
 							LBLASSETSOECIndex.Text = LowCaption;
 						//secondary symptoms are moderate-low i.e.<= 0.6 & >0.3
-						} else if (s > 0.3 && s <= 0.6) {
+						} else if (secondaryScore > 0.3 && secondaryScore <= 0.6) {
 
 							LBLASSETSOECSecondarySymptoms.Text = ModerateLowCaption;
 							ASSETSOECGrade = 4;
@@ -59,7 +50,7 @@ namespace ASSETS
 							LBLASSETSOECScore.Text = ASSETSFourCaption;
 							LBLASSETSOECIndex.Text = ModerateLowCaption;
 						//secondary symptoms are high i.e.>0.6
-						} else if (s > 0.6) {
+						} else if (secondaryScore > 0.6) {
 
 							LBLASSETSOECSecondarySymptoms.Text = HighCaption;
 							ASSETSOECGrade = 2;
@@ -69,13 +60,12 @@ namespace ASSETS
 							LBLASSETSOECScore.Text = ASSETSTwoCaption;
 							LBLASSETSOECIndex.Text = ModerateHighCaption;
 						}
-					} else if (t > 0.3 && t <= 0.6) {
+					} else if (primaryScore > 0.3 && primaryScore <= 0.6) {
 
 						LBLASSETSOECPrimarySymptoms.Text = ModerateCaption;
-						s = ASSETSSecondarySymptomScore;
 
 						//         secondary symptoms are low
-						if (s <= 0.3) {
+						if (secondaryScore <= 0.3) {
 
 							LBLASSETSOECSecondarySymptoms.Text = LowCaption;
 							ASSETSOECGrade = 4;
@@ -85,7 +75,7 @@ namespace ASSETS
 							LBLASSETSOECScore.Text = ASSETSFourCaption;
 							LBLASSETSOECIndex.Text = ModerateLowCaption;
 						//        secondary symptoms are moderate
-						} else if (s > 0.3 && s <= 0.6) {
+						} else if (secondaryScore > 0.3 && secondaryScore <= 0.6) {
 
 							LBLASSETSOECSecondarySymptoms.Text = ModerateCaption;
 							ASSETSOECGrade = 3;
@@ -94,7 +84,7 @@ namespace ASSETS
 							LBLASSETSOECScore.Text = ASSETSThreeCaption;
 							LBLASSETSOECIndex.Text = ModerateCaption;
 						//         secondary symptoms are high
-						} else if (s > 0.6) {
+						} else if (secondaryScore > 0.6) {
 
 							LBLASSETSOECSecondarySymptoms.Text = HighCaption;
 							ASSETSOECGrade = 1;
@@ -105,13 +95,12 @@ namespace ASSETS
 							LBLASSETSOECIndex.Text = HighCaption;
 						}
 					//primary symptom score >0.60
-					} else if (t > 0.6) {
+					} else if (primaryScore > 0.6) {
 
 						LBLASSETSOECPrimarySymptoms.Text = HighCaption;
-						s = ASSETSSecondarySymptomScore;
 
 						//        secondary symptoms are low
-						if (s <= 0.3) {
+						if (secondaryScore <= 0.3) {
 
 							LBLASSETSOECSecondarySymptoms.Text = LowCaption;
 							ASSETSOECGrade = 3;
@@ -120,7 +109,7 @@ namespace ASSETS
 							LBLASSETSOECScore.Text = ASSETSThreeCaption;
 							LBLASSETSOECIndex.Text = ModerateCaption;
 						//secondary symptoms are moderate i.e.<=0.6 and >0.3
-						} else if (s > 0.3 && s <= 0.6) {
+						} else if (secondaryScore > 0.3 && secondaryScore <= 0.6) {
 
 							LBLASSETSOECSecondarySymptoms.Text = ModerateCaption;
 							ASSETSOECGrade = 2;
@@ -130,7 +119,7 @@ namespace ASSETS
 							LBLASSETSOECScore.Text = ASSETSTwoCaption;
 							LBLASSETSOECIndex.Text = ModerateHighCaption;
 						//secondary symptoms are high i.e.>0.6
-						} else if (s > 0.6) {
+						} else if (secondaryScore > 0.6) {
 
 							LBLASSETSOECSecondarySymptoms.Text = HighCaption;
 							ASSETSOECGrade = 1;
@@ -143,64 +132,64 @@ namespace ASSETS
 
 					}
 
-					double h = ASSETSChlorophyllScore;
-					if (h == -9.9) {
+					double symptomScore = ASSETSChlorophyllScore;
+					if (symptomScore == -9.9) {
 						LBLASSETSOECChlorophyll.Text = UnknownCaption;
-					} else if (h <= 0.3) {
+					} else if (symptomScore <= 0.3) {
 						LBLASSETSOECChlorophyll.Text = LowCaption;
-					} else if (h > 0.6) {
+					} else if (symptomScore > 0.6) {
 						LBLASSETSOECChlorophyll.Text = HighCaption;
 					} else {
 						LBLASSETSOECChlorophyll.Text = ModerateCaption;
 					}
 
-					h = ASSETSMacroalgaeScore;
-					if (h == -9.9) {
-						if (MacroalgaeNotAppAreaDominant == rv) {
+					symptomScore = ASSETSMacroalgaeScore;
+					if (symptomScore == -9.9) {
+						if (MacroalgaeNotAppAreaDominant) {
 							LBLASSETSOECMacroalgae.Text = NotApplicableCaption;
 						} else {
 							LBLASSETSOECMacroalgae.Text = UnknownCaption;
 						}
-					} else if (h <= 0.3) {
+					} else if (symptomScore <= 0.3) {
 						LBLASSETSOECMacroalgae.Text = LowCaption;
-					} else if (h > 0.6) {
+					} else if (symptomScore > 0.6) {
 						LBLASSETSOECMacroalgae.Text = HighCaption;
 					} else {
 						LBLASSETSOECMacroalgae.Text = ModerateCaption;
 					}
 
-					h = ASSETSSAVScore;
-					if (h == -9.9) {
-						if (SAVNotAppAreaDominant == rv) {
+					symptomScore = ASSETSSAVScore;
+					if (symptomScore == -9.9) {
+						if (SAVNotAppAreaDominant) {
 							LBLASSETSOECSAV.Text = NotApplicableCaption;
 						} else {
 							LBLASSETSOECSAV.Text = UnknownCaption;
 						}
-					} else if (h <= 0.3) {
+					} else if (symptomScore <= 0.3) {
 						LBLASSETSOECSAV.Text = LowCaption;
-					} else if (h > 0.6) {
+					} else if (symptomScore > 0.6) {
 						LBLASSETSOECSAV.Text = HighCaption;
 					} else {
 						LBLASSETSOECSAV.Text = ModerateCaption;
 					}
 
-					h = ASSETSHABScore;
-					if (h == -9.9) {
+					symptomScore = ASSETSHABScore;
+					if (symptomScore == -9.9) {
 						LBLASSETSOECHAB.Text = UnknownCaption;
-					} else if (h <= 0.3) {
+					} else if (symptomScore <= 0.3) {
 						LBLASSETSOECHAB.Text = LowCaption;
-					} else if (h > 0.6) {
+					} else if (symptomScore > 0.6) {
 						LBLASSETSOECHAB.Text = HighCaption;
 					} else {
 						LBLASSETSOECHAB.Text = ModerateCaption;
 					}
 
-					h = ASSETSDissolvedOxygenScore;
-					if (h == -9.9) {
+					symptomScore = ASSETSDissolvedOxygenScore;
+					if (symptomScore == -9.9) {
 						LBLASSETSOECDissolvedOxygen.Text = UnknownCaption;
-					} else if (h <= 0.3) {
+					} else if (symptomScore <= 0.3) {
 						LBLASSETSOECDissolvedOxygen.Text = LowCaption;
-					} else if (h > 0.6) {
+					} else if (symptomScore > 0.6) {
 						LBLASSETSOECDissolvedOxygen.Text = HighCaption;
 					} else {
 						LBLASSETSOECDissolvedOxygen.Text = ModerateCaption;
@@ -222,19 +211,16 @@ namespace ASSETS
 
         }
 
-		private void ShowECImage([MarshalAs(UnmanagedType.U1)] bool GoodState)
+		private void ShowECImage(bool GoodState)
 		{
 			//'GoodState is true to display Good pic
 			//''GoodState is false to display Bad pic
-
-
-			bool rv = true;
 
 			LBLECEcosystemStatus.Visible = false;
 			PBASSETSECGood.Visible = false;
 			PBASSETSECBad.Visible = false;
 
-			if (GoodState == rv) {
+			if (GoodState) {
 				LBLECEcosystemStatus.SetBounds(172, 10, 143, 20);
 				LBLECEcosystemStatus.Text = HealthySystemCaption;
 				//'329 X 188
@@ -254,68 +240,64 @@ namespace ASSETS
 
 		private void FillFOGrid()
 		{
-			int r;
-			r = SusceptibilityClass;
-			if (r == 1) {
-				int s;
-				s = FOPressureChangeClass;
-				if (s == 1) {
+			int susceptibility = SusceptibilityClass;
+			if (susceptibility == 1) {
+				int pressureChange = FOPressureChangeClass;
+				if (pressureChange == 1) {
 					ASSETSFOGrade = 5;
 					ShowFOClass(2); //'nutrient improvement - high susceptibility
 					LBLASSETSFOScore.Text = ASSETSFiveCaption;
 					LBLASSETSFOIndex.Text = ImproveHighCaption;
 					PBASSETSFOColour.BackColor = System.Drawing.Color.DeepSkyBlue;
-				} else if (s == 2) {
+				} else if (pressureChange == 2) {
 					ASSETSFOGrade = 3;
 					ShowFOClass(5); //'No change in nutrients - high susceptibility
 					LBLASSETSFOScore.Text = ASSETSThreeCaption;
 					LBLASSETSFOIndex.Text = NoChangeCaption;
 					PBASSETSFOColour.BackColor = System.Drawing.Color.Yellow;
-				} else if (s == 3) {
+				} else if (pressureChange == 3) {
 					ASSETSFOGrade = 2;
 					ShowFOClass(8);
 					LBLASSETSFOScore.Text = ASSETSTwoCaption;
 					LBLASSETSFOIndex.Text = WorsenLowCaption;
 					PBASSETSFOColour.BackColor = System.Drawing.Color.Orange;
 				}
-			} else if (r == 2) {
-				int s;
-				s = FOPressureChangeClass;
-				if (s == 1) {
+			} else if (susceptibility == 2) {
+				int pressureChange = FOPressureChangeClass;
+				if (pressureChange == 1) {
 					ASSETSFOGrade = 4;
 					ShowFOClass(1);
 					LBLASSETSFOScore.Text = ASSETSFourCaption;
 					LBLASSETSFOIndex.Text = ImproveLowCaption;
 					PBASSETSFOColour.BackColor = System.Drawing.Color.Green;
-				} else if (s == 2) {
+				} else if (pressureChange == 2) {
 					ASSETSFOGrade = 3;
 					ShowFOClass(4);
 					LBLASSETSFOScore.Text = ASSETSThreeCaption;
 					LBLASSETSFOIndex.Text = NoChangeCaption;
 					PBASSETSFOColour.BackColor = System.Drawing.Color.Yellow;
-				} else if (s == 3) {
+				} else if (pressureChange == 3) {
 					ASSETSFOGrade = 1;
 					ShowFOClass(7);
 					LBLASSETSFOScore.Text = ASSETSOneCaption;
 					LBLASSETSFOIndex.Text = WorsenHighCaption;
 					PBASSETSFOColour.BackColor = System.Drawing.Color.Red;
 				}
-			} else if (r == 3) {
-				int s;
-				s = FOPressureChangeClass;
-				if (s == 1) {
+			} else if (susceptibility == 3) {
+				int pressureChange = FOPressureChangeClass;
+				if (pressureChange == 1) {
 					ASSETSFOGrade = 4;
 					ShowFOClass(0);
 					LBLASSETSFOScore.Text = ASSETSFourCaption;
 					LBLASSETSFOIndex.Text = ImproveLowCaption;
 					PBASSETSFOColour.BackColor = System.Drawing.Color.Green;
-				} else if (s == 2) {
+				} else if (pressureChange == 2) {
 					ASSETSFOGrade = 3;
 					ShowFOClass(3);
 					LBLASSETSFOScore.Text = ASSETSThreeCaption;
 					LBLASSETSFOIndex.Text = NoChangeCaption;
 					PBASSETSFOColour.BackColor = System.Drawing.Color.Yellow;
-				} else if (s == 3) {
+				} else if (pressureChange == 3) {
 					ASSETSFOGrade = 1;
 					ShowFOClass(6);
 					LBLASSETSFOScore.Text = ASSETSOneCaption;
@@ -329,10 +311,7 @@ namespace ASSETS
 			PBASSETSFOColour.Visible = true;
 			LBLASSETSFOScore.Visible = true;
 
-			int t;
-			t = FOPressureChangeClass;
-
-            switch (t)
+            switch (FOPressureChangeClass)
             {
                 case 1:
                     LBLASSETSFONutrientPressures.Text = DecreaseCaption;
@@ -351,9 +330,7 @@ namespace ASSETS
 		{
 			//'initializes the future outlook sliders and data storage
 
-			bool rv2 = false;
-
-			DetailedFutureOutlook = rv2;
+			DetailedFutureOutlook = false;
 
 			AgricultureDetail = 5;
 			PopulationDetail = 5;
@@ -394,24 +371,16 @@ namespace ASSETS
 			//'algorithm in order to maintain synchronous data display.
 
 			LBLFODilutionVolume.Text = LBLIFDilutionVolume.Text;
-			decimal dvolume;
-			dvolume = NUDIFDilutionVolume.Value;
-			NUDFODilutionVolume.Value = dvolume;
+			NUDFODilutionVolume.Value = NUDIFDilutionVolume.Value;
 
 			LBLFORiverFlow.Text = LBLIFRiverFlow.Text;
-			decimal riverflow;
-			riverflow = NUDIFRiverFlow.Value;
-			NUDFORiverFlow.Value = riverflow;
+			NUDFORiverFlow.Value = NUDIFRiverFlow.Value;
 
 			LBLFOTidalRange.Text = LBLIFTidalRange.Text;
-			decimal tidalrange;
-			tidalrange = NUDIFTidalRange.Value;
-			NUDFOTidalRange.Value = tidalrange;
+			NUDFOTidalRange.Value = NUDIFTidalRange.Value;
 
 			LBLFOStratification.Text = LBLIFStratification.Text;
-			decimal strat;
-			strat = NUDIFStratification.Value;
-			NUDFOStratification.Value = strat;
+			NUDFOStratification.Value = NUDIFStratification.Value;
 
 			//'since the basic data has changed, this will update change in press and
 			//'nutrient susceptibility scores
@@ -427,10 +396,8 @@ namespace ASSETS
 			double psi = default;
 			double ssi = default;
 
-			bool rv = true;
-
 			//'if detailed FO, do the following
-			if (DetailedFutureOutlook == rv) {
+			if (DetailedFutureOutlook) {
                 switch (AgricultureDetail - 1)
                 {
 
@@ -503,12 +470,11 @@ namespace ASSETS
                         break;
                 }
 
-                double ff;
-				double poa = (float)OverallChangeInPressure / 10d;
-				ff = poa * psi * ssi + (1d - poa) * asi;
-				if (ff <= 2.5) {
+				double poa = OverallChangeInPressure / 10d;
+				double pressureScore = poa * psi * ssi + (1d - poa) * asi;
+				if (pressureScore <= 2.5) {
 					FOPressureChangeClass = 1;
-				} else if (ff > 4.5) {
+				} else if (pressureScore > 4.5) {
 					FOPressureChangeClass = 3;
 				} else {
 					FOPressureChangeClass = 2;
@@ -537,7 +503,7 @@ namespace ASSETS
 
 			//'if susceptibility scores are entered, then call the fillgrid sub to
 			//'display the results.
-			if (GetSusceptibilityScores() == rv) {
+			if (GetSusceptibilityScores()) {
 				FillFOGrid();
 			}
 
@@ -545,64 +511,54 @@ namespace ASSETS
 
 		private double CalculateUnknownArea(double ATFWSymptomScore, double AMSymptomScore, double ASWSymptomScore)
 		{
-			bool rv = true;
-			double rt = 0d;
+			double unknownArea = 0d;
 
 			//'TFW
-			if (CBTidalFreshwater.Checked == rv && TFWArea != -1e+06 && (ATFWSymptomScore == -9.9 || ATFWSymptomScore == -8.8)) {
-				rt = TFWArea;
+			if (CBTidalFreshwater.Checked && TFWArea != -1e+06 && (ATFWSymptomScore == -9.9 || ATFWSymptomScore == -8.8)) {
+				unknownArea = TFWArea;
 			}
 
 			//'Mixing
-			if (CBMixing.Checked == rv && MArea != -1e+06 && (AMSymptomScore == -9.9 || AMSymptomScore == -8.8)) {
-				rt = MArea + rt;
+			if (CBMixing.Checked && MArea != -1e+06 && (AMSymptomScore == -9.9 || AMSymptomScore == -8.8)) {
+				unknownArea = MArea + unknownArea;
 			}
 
 			//'Seawater
-			if (CBSeawater.Checked == rv && SWArea != -1e+06 && (ASWSymptomScore == -9.9 || ASWSymptomScore == -8.8)) {
-				rt = SWArea + rt;
+			if (CBSeawater.Checked && SWArea != -1e+06 && (ASWSymptomScore == -9.9 || ASWSymptomScore == -8.8)) {
+				unknownArea = SWArea + unknownArea;
 			}
-			return rt;
+			return unknownArea;
 		}
 
 		private double CalculateNotApplicableArea(double ATFWSymptomScore, double AMSymptomScore, double ASWSymptomScore)
 		{
-			bool rv = true;
-			double rt = 0d;
+			double notApplicableArea = 0d;
 			//'TFW
-			if (CBTidalFreshwater.Checked == rv) {
-				double tfw;
-				tfw = TFWArea;
-				if (tfw != -1e+06 && (ATFWSymptomScore == -8.8)) {
-					rt = tfw;
+			if (CBTidalFreshwater.Checked) {
+				if (TFWArea != -1e+06 && (ATFWSymptomScore == -8.8)) {
+					notApplicableArea = TFWArea;
 				}
 			}
 
 			//'Mixing
-			if (CBMixing.Checked == rv) {
-				double m;
-				m = MArea;
-				if (m != -1e+06 && (AMSymptomScore == -8.8)) {
-					rt = m + rt;
+			if (CBMixing.Checked) {
+				if (MArea != -1e+06 && (AMSymptomScore == -8.8)) {
+					notApplicableArea = MArea + notApplicableArea;
 				}
 			}
 
 			//'Seawater
-			if (CBSeawater.Checked == rv) {
-				double sw;
-				sw = SWArea;
-				if (sw != -1e+06 && (ASWSymptomScore == -8.8)) {
-					rt = sw + rt;
+			if (CBSeawater.Checked) {
+				if (SWArea != -1e+06 && (ASWSymptomScore == -8.8)) {
+					notApplicableArea = SWArea + notApplicableArea;
 				}
 			}
 			
-			return rt;
+			return notApplicableArea;
 		}
 
 		private void PositionECSummaryTable()
 		{
-			bool rv = true;
-
 			LBLOECSummaryTFW.Visible = false;
 			LBLOECSummaryM.Visible = false;
 			LBLOECSummarySW.Visible = false;
@@ -640,15 +596,15 @@ namespace ASSETS
 			LBLOECSummarySWArea.Visible = false;
 			LBLOECSummaryArea.Visible = false;
 
-			if (CBTidalFreshwater.Checked == rv) {
+			if (CBTidalFreshwater.Checked) {
 				LBLOECSummaryTFW.Visible = true;
 			}
 
-			if (CBMixing.Checked == rv) {
+			if (CBMixing.Checked) {
 				LBLOECSummaryM.Visible = true;
 			}
 
-			if (CBSeawater.Checked == rv) {
+			if (CBSeawater.Checked) {
 				LBLOECSummarySW.Visible = true;
 			}
 		}
@@ -698,19 +654,12 @@ namespace ASSETS
             SWDissolvedOxygenSpatial = -9999;
             SWDissolvedOxygenTemporal = -9999;
 
-			decimal val;
-			val = (decimal)cmax;
-            NUDOECTFWChlorophyll.Value = val;
-            val = (decimal)MChlorophyll;
-            NUDOECMChlorophyll.Value = val;
-            val = (decimal)SWChlorophyll;
-            NUDOECSWChlorophyll.Value = val;
-            val = (decimal)TFWDissolvedOxygen;
-            NUDOECTFWDissolvedOxygen.Value = val;
-            val = (decimal)MDissolvedOxygen;
-            NUDOECMDissolvedOxygen.Value = val;
-            val = (decimal)SWDissolvedOxygen;
-            NUDOECSWDissolvedOxygen.Value = val;
+            NUDOECTFWChlorophyll.Value = (decimal)cmax;
+            NUDOECMChlorophyll.Value = (decimal)MChlorophyll;
+            NUDOECSWChlorophyll.Value = (decimal)SWChlorophyll;
+            NUDOECTFWDissolvedOxygen.Value = (decimal)TFWDissolvedOxygen;
+            NUDOECMDissolvedOxygen.Value = (decimal)MDissolvedOxygen;
+            NUDOECSWDissolvedOxygen.Value = (decimal)SWDissolvedOxygen;
 
             LBLECEcosystemStatus.Visible = false;
             PBASSETSECGood.Visible = false;

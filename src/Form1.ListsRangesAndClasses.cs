@@ -214,9 +214,6 @@ namespace ASSETS
 		private unsafe void GetASSETSGrades()
 		{
 			int GradeIndex;
-			int IFScoreIndex;
-			int OECScoreIndex;
-			int FOScoreIndex;
 
 			ASSETSIFGrade = -9999;
 			ASSETSOECGrade = -9999;
@@ -249,19 +246,16 @@ namespace ASSETS
 			GetECScores();
 			GetFOScores();
 
-			IFScoreIndex = ASSETSIFGrade;
-			if (IFScoreIndex != -9999)
+			if (ASSETSIFGrade != -9999)
 			{
-				OECScoreIndex = ASSETSOECGrade;
-				if (OECScoreIndex != -9999)
+				if (ASSETSOECGrade != -9999)
 				{
-					FOScoreIndex = ASSETSFOGrade;
-					if (FOScoreIndex != -9999)
+					if (ASSETSFOGrade != -9999)
 					{
                   GradeIndex = 0;
                   for (; GradeIndex < MaxASSETSGrades; GradeIndex++)
 						{
-							if (Module1.ASSETSGradesArray[GradeIndex].IFScore == IFScoreIndex && Module1.ASSETSGradesArray[GradeIndex].OECScore == OECScoreIndex && Module1.ASSETSGradesArray[GradeIndex].FOScore == FOScoreIndex)
+							if (Module1.ASSETSGradesArray[GradeIndex].IFScore == ASSETSIFGrade && Module1.ASSETSGradesArray[GradeIndex].OECScore == ASSETSOECGrade && Module1.ASSETSGradesArray[GradeIndex].FOScore == ASSETSFOGrade)
 							{
 								ASSETSGrade = (int)Module1.ASSETSGradesArray[GradeIndex].ASSETSGrade;
 								switch (ASSETSGrade)

@@ -312,9 +312,6 @@ namespace ASSETS
 
 		private void SetNUDRanges(bool AEstuary)
 		{
-			double LocalEstuarySalinity;
-			double LocalOceanSalinity;
-
 			NUDIFEstuarySalinity.Minimum = (decimal)0;
 			NUDIFEstuarySalinity.Maximum = (decimal)100000;
 
@@ -340,10 +337,9 @@ namespace ASSETS
 			
 			if (AEstuary)
 			{ // Estuary Info
-				LocalEstuarySalinity = EstuarySalinity;
-				if (LocalEstuarySalinity >= 0 && LocalEstuarySalinity <= 50)
+				if (EstuarySalinity >= 0 && EstuarySalinity <= 50)
 				{
-					NUDIFEstuarySalinity.Value = (decimal)LocalEstuarySalinity;
+					NUDIFEstuarySalinity.Value = (decimal)EstuarySalinity;
 				}
 				else
 				{
@@ -352,10 +348,9 @@ namespace ASSETS
 				NUDIFEstuarySalinity.Minimum = (decimal)0;
 				NUDIFEstuarySalinity.Maximum = (decimal)50;
 
-				LocalOceanSalinity = OceanSalinity;
-				if (LocalOceanSalinity >= 10 && LocalOceanSalinity <= 50)
+				if (OceanSalinity >= 10 && OceanSalinity <= 50)
 				{
-					NUDIFOceanSalinity.Value = (decimal)LocalOceanSalinity;
+					NUDIFOceanSalinity.Value = (decimal)OceanSalinity;
 				}
 				else
 				{
@@ -378,8 +373,7 @@ namespace ASSETS
 			}
 			else
 			{ // Bay Info
-				LocalEstuarySalinity = TidalPrism;
-				if (LocalEstuarySalinity >= 0.0001 && LocalEstuarySalinity <= 10000)
+				if (TidalPrism >= 0.0001 && TidalPrism <= 10000)
 				{
 					NUDIFEstuarySalinity.Value = (decimal)TidalPrism;
 				}
@@ -390,10 +384,9 @@ namespace ASSETS
 				NUDIFEstuarySalinity.Minimum = (decimal)0.0001;
 				NUDIFEstuarySalinity.Maximum = (decimal)10000;
 		
-				LocalOceanSalinity = Epsilon;
-				if (LocalOceanSalinity >= 0 && LocalOceanSalinity <= 1)
+				if (Epsilon >= 0 && Epsilon <= 1)
 				{
-					NUDIFOceanSalinity.Value = (decimal)LocalOceanSalinity;
+					NUDIFOceanSalinity.Value = (decimal)Epsilon;
 				}
 				else
 				{

@@ -312,27 +312,27 @@ namespace ASSETS
 
 		private void SetNUDRanges(bool AEstuary)
 		{
-			NUDIFEstuarySalinity.Minimum = (decimal)0;
-			NUDIFEstuarySalinity.Maximum = (decimal)100000;
+			NUDIFEstuarySalinity.Minimum = 0;
+			NUDIFEstuarySalinity.Maximum = 100000;
 
-			NUDIFOceanSalinity.Minimum = (decimal)0;
-			NUDIFOceanSalinity.Maximum = (decimal)100000;
+			NUDIFOceanSalinity.Minimum = 0;
+			NUDIFOceanSalinity.Maximum = 100000;
 
-			NUDIFTidalRange.Minimum = (decimal)0;
-			NUDIFTidalRange.Maximum = (decimal)100000;
+			NUDIFTidalRange.Minimum = 0;
+			NUDIFTidalRange.Maximum = 100000;
 
-			NUDIFStratification.Minimum = (decimal)0;
-			NUDIFStratification.Maximum = (decimal)100000;
+			NUDIFStratification.Minimum = 0;
+			NUDIFStratification.Maximum = 100000;
 
 			if (!ASSETSUnits)
 			{ // Metric
 				NUDIFTidalRange.Value = (decimal)TidalRange;
-				NUDIFTidalRange.Maximum = (decimal)50;
+				NUDIFTidalRange.Maximum = 50;
 			}
 			else
 			{ // US Customary
 				NUDIFTidalRange.Value = (decimal)(TidalRange * 3.2808399);
-				NUDIFTidalRange.Maximum = (decimal)150;
+				NUDIFTidalRange.Maximum = 150;
 			}
 			
 			if (AEstuary)
@@ -343,10 +343,10 @@ namespace ASSETS
 				}
 				else
 				{
-					NUDIFEstuarySalinity.Value = (decimal)15;
+					NUDIFEstuarySalinity.Value = 15;
 				}
-				NUDIFEstuarySalinity.Minimum = (decimal)0;
-				NUDIFEstuarySalinity.Maximum = (decimal)50;
+				NUDIFEstuarySalinity.Minimum = 0;
+				NUDIFEstuarySalinity.Maximum = 50;
 
 				if (OceanSalinity >= 10 && OceanSalinity <= 50)
 				{
@@ -354,11 +354,11 @@ namespace ASSETS
 				}
 				else
 				{
-					NUDIFOceanSalinity.Value = (decimal)35;
+					NUDIFOceanSalinity.Value = 35;
 				}
-				NUDIFOceanSalinity.Minimum = (decimal)10;
-				NUDIFOceanSalinity.Maximum = (decimal)50;
-				NUDIFOceanSalinity.Increment = (decimal)5;
+				NUDIFOceanSalinity.Minimum = 10;
+				NUDIFOceanSalinity.Maximum = 50;
+				NUDIFOceanSalinity.Increment = 5;
 
 				if (Stratification >= 0 && Stratification <= 100)
 				{
@@ -366,10 +366,10 @@ namespace ASSETS
 				}
 				else
 				{
-					NUDIFStratification.Value = (decimal)0;
+					NUDIFStratification.Value = 0;
 				}
-				NUDIFStratification.Minimum = (decimal)0;
-				NUDIFStratification.Maximum = (decimal)100;
+				NUDIFStratification.Minimum = 0;
+				NUDIFStratification.Maximum = 100;
 			}
 			else
 			{ // Bay Info
@@ -379,10 +379,10 @@ namespace ASSETS
 				}
 				else
 				{
-					NUDIFEstuarySalinity.Value = (decimal)600;
+					NUDIFEstuarySalinity.Value = 600;
 				}
-				NUDIFEstuarySalinity.Minimum = (decimal)0.0001;
-				NUDIFEstuarySalinity.Maximum = (decimal)10000;
+				NUDIFEstuarySalinity.Minimum = 0.0001m;
+				NUDIFEstuarySalinity.Maximum = 10000;
 		
 				if (Epsilon >= 0 && Epsilon <= 1)
 				{
@@ -390,11 +390,11 @@ namespace ASSETS
 				}
 				else
 				{
-					NUDIFOceanSalinity.Value = (decimal)0.5;
+					NUDIFOceanSalinity.Value = 0.5m;
 				}
-				NUDIFOceanSalinity.Minimum = (decimal)0;
-				NUDIFOceanSalinity.Maximum = (decimal)1;
-				NUDIFOceanSalinity.Increment = (decimal)0.1;
+				NUDIFOceanSalinity.Minimum = 0;
+				NUDIFOceanSalinity.Maximum = 1;
+				NUDIFOceanSalinity.Increment = 0.1m;
 			}
 		}
 

@@ -400,11 +400,9 @@ namespace ASSETS
 
 		private void ToggleIFLoading(System.Object sender, System.EventArgs e)
 		{
-			Object SVIndex;
-			int IntValue;
-			string TextValue;
+			Object TidalRegimeItem;
 		
-			if (RBIFEstuaryLoading.Checked == true)
+			if (RBIFEstuaryLoading.Checked)
 			{
 				EstuaryLoading = true;
 				SetNUDRanges(true);
@@ -443,19 +441,17 @@ namespace ASSETS
 				CBIFTidalRegime.Visible = true;
 
             {
-					SVIndex = null;
-					IntValue = TidesPerDay;
-					if (IntValue == 2)
+					TidalRegimeItem = null;
+					if (TidesPerDay == 2)
 					{
-						SVIndex = CBIFTidalRegime.Items[0];
+						TidalRegimeItem = CBIFTidalRegime.Items[0];
 					}
-					else if (IntValue == 1)
+					else if (TidesPerDay == 1)
 					{
-						SVIndex = CBIFTidalRegime.Items[1];
+						TidalRegimeItem = CBIFTidalRegime.Items[1];
 					}
 					
-					TextValue = SVIndex.ToString();
-					CBIFTidalRegime.Text = TextValue;
+					CBIFTidalRegime.Text = TidalRegimeItem.ToString();
 				}
 
 				LBLIFEffluentLoading.Visible = CBUseEffluentLoading.Checked;

@@ -429,8 +429,7 @@ namespace ASSETS
 				{ // US Customary
 					LBLIFDilutionVolume.Text = EstuaryVolumeUSCaption;
 					LBLIFRiverFlow.Text = RiverFlowEstuaryUSCaption;
-					LBLIFTidalRange.Text = RiverFlowEstuaryUSCaption;
-				LBLIFTidalRange.Text = TidalRangeUSCaption;
+					LBLIFTidalRange.Text = TidalRangeUSCaption;
 				}
 			}
 			else

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Windows.Forms;
 
 namespace ASSETS
 {
@@ -215,9 +214,6 @@ namespace ASSETS
 		private unsafe void GetASSETSGrades()
 		{
 			int GradeIndex;
-			int IFScoreIndex;
-			int OECScoreIndex;
-			int FOScoreIndex;
 
 			ASSETSIFGrade = -9999;
 			ASSETSOECGrade = -9999;
@@ -250,19 +246,16 @@ namespace ASSETS
 			GetECScores();
 			GetFOScores();
 
-			IFScoreIndex = ASSETSIFGrade;
-			if (IFScoreIndex != -9999)
+			if (ASSETSIFGrade != -9999)
 			{
-				OECScoreIndex = ASSETSOECGrade;
-				if (OECScoreIndex != -9999)
+				if (ASSETSOECGrade != -9999)
 				{
-					FOScoreIndex = ASSETSFOGrade;
-					if (FOScoreIndex != -9999)
+					if (ASSETSFOGrade != -9999)
 					{
                   GradeIndex = 0;
                   for (; GradeIndex < MaxASSETSGrades; GradeIndex++)
 						{
-							if (Module1.ASSETSGradesArray[GradeIndex].IFScore == IFScoreIndex && Module1.ASSETSGradesArray[GradeIndex].OECScore == OECScoreIndex && Module1.ASSETSGradesArray[GradeIndex].FOScore == FOScoreIndex)
+							if (Module1.ASSETSGradesArray[GradeIndex].IFScore == ASSETSIFGrade && Module1.ASSETSGradesArray[GradeIndex].OECScore == ASSETSOECGrade && Module1.ASSETSGradesArray[GradeIndex].FOScore == ASSETSFOGrade)
 							{
 								ASSETSGrade = (int)Module1.ASSETSGradesArray[GradeIndex].ASSETSGrade;
 								switch (ASSETSGrade)
@@ -319,58 +312,53 @@ namespace ASSETS
 
 		private void SetNUDRanges(bool AEstuary)
 		{
-			double LocalEstuarySalinity;
-			double LocalOceanSalinity;
+			NUDIFEstuarySalinity.Minimum = 0;
+			NUDIFEstuarySalinity.Maximum = 100000;
 
-			NUDIFEstuarySalinity.Minimum = (decimal)0;
-			NUDIFEstuarySalinity.Maximum = (decimal)100000;
+			NUDIFOceanSalinity.Minimum = 0;
+			NUDIFOceanSalinity.Maximum = 100000;
 
-			NUDIFOceanSalinity.Minimum = (decimal)0;
-			NUDIFOceanSalinity.Maximum = (decimal)100000;
+			NUDIFTidalRange.Minimum = 0;
+			NUDIFTidalRange.Maximum = 100000;
 
-			NUDIFTidalRange.Minimum = (decimal)0;
-			NUDIFTidalRange.Maximum = (decimal)100000;
-
-			NUDIFStratification.Minimum = (decimal)0;
-			NUDIFStratification.Maximum = (decimal)100000;
+			NUDIFStratification.Minimum = 0;
+			NUDIFStratification.Maximum = 100000;
 
 			if (!ASSETSUnits)
 			{ // Metric
 				NUDIFTidalRange.Value = (decimal)TidalRange;
-				NUDIFTidalRange.Maximum = (decimal)50;
+				NUDIFTidalRange.Maximum = 50;
 			}
 			else
 			{ // US Customary
 				NUDIFTidalRange.Value = (decimal)(TidalRange * 3.2808399);
-				NUDIFTidalRange.Maximum = (decimal)150;
+				NUDIFTidalRange.Maximum = 150;
 			}
 			
 			if (AEstuary)
 			{ // Estuary Info
-				LocalEstuarySalinity = EstuarySalinity;
-				if (LocalEstuarySalinity >= 0 && LocalEstuarySalinity <= 50)
+				if (EstuarySalinity >= 0 && EstuarySalinity <= 50)
 				{
-					NUDIFEstuarySalinity.Value = (decimal)LocalEstuarySalinity;
+					NUDIFEstuarySalinity.Value = (decimal)EstuarySalinity;
 				}
 				else
 				{
-					NUDIFEstuarySalinity.Value = (decimal)15;
+					NUDIFEstuarySalinity.Value = 15;
 				}
-				NUDIFEstuarySalinity.Minimum = (decimal)0;
-				NUDIFEstuarySalinity.Maximum = (decimal)50;
+				NUDIFEstuarySalinity.Minimum = 0;
+				NUDIFEstuarySalinity.Maximum = 50;
 
-				LocalOceanSalinity = OceanSalinity;
-				if (LocalOceanSalinity >= 10 && LocalOceanSalinity <= 50)
+				if (OceanSalinity >= 10 && OceanSalinity <= 50)
 				{
-					NUDIFOceanSalinity.Value = (decimal)LocalOceanSalinity;
+					NUDIFOceanSalinity.Value = (decimal)OceanSalinity;
 				}
 				else
 				{
-					NUDIFOceanSalinity.Value = (decimal)35;
+					NUDIFOceanSalinity.Value = 35;
 				}
-				NUDIFOceanSalinity.Minimum = (decimal)10;
-				NUDIFOceanSalinity.Maximum = (decimal)50;
-				NUDIFOceanSalinity.Increment = (decimal)5;
+				NUDIFOceanSalinity.Minimum = 10;
+				NUDIFOceanSalinity.Maximum = 50;
+				NUDIFOceanSalinity.Increment = 5;
 
 				if (Stratification >= 0 && Stratification <= 100)
 				{
@@ -378,47 +366,43 @@ namespace ASSETS
 				}
 				else
 				{
-					NUDIFStratification.Value = (decimal)0;
+					NUDIFStratification.Value = 0;
 				}
-				NUDIFStratification.Minimum = (decimal)0;
-				NUDIFStratification.Maximum = (decimal)100;
+				NUDIFStratification.Minimum = 0;
+				NUDIFStratification.Maximum = 100;
 			}
 			else
 			{ // Bay Info
-				LocalEstuarySalinity = TidalPrism;
-				if (LocalEstuarySalinity >= 0.0001 && LocalEstuarySalinity <= 10000)
+				if (TidalPrism >= 0.0001 && TidalPrism <= 10000)
 				{
 					NUDIFEstuarySalinity.Value = (decimal)TidalPrism;
 				}
 				else
 				{
-					NUDIFEstuarySalinity.Value = (decimal)600;
+					NUDIFEstuarySalinity.Value = 600;
 				}
-				NUDIFEstuarySalinity.Minimum = (decimal)0.0001;
-				NUDIFEstuarySalinity.Maximum = (decimal)10000;
+				NUDIFEstuarySalinity.Minimum = 0.0001m;
+				NUDIFEstuarySalinity.Maximum = 10000;
 		
-				LocalOceanSalinity = Epsilon;
-				if (LocalOceanSalinity >= 0 && LocalOceanSalinity <= 1)
+				if (Epsilon >= 0 && Epsilon <= 1)
 				{
-					NUDIFOceanSalinity.Value = (decimal)LocalOceanSalinity;
+					NUDIFOceanSalinity.Value = (decimal)Epsilon;
 				}
 				else
 				{
-					NUDIFOceanSalinity.Value = (decimal)0.5;
+					NUDIFOceanSalinity.Value = 0.5m;
 				}
-				NUDIFOceanSalinity.Minimum = (decimal)0;
-				NUDIFOceanSalinity.Maximum = (decimal)1;
-				NUDIFOceanSalinity.Increment = (decimal)0.1;
+				NUDIFOceanSalinity.Minimum = 0;
+				NUDIFOceanSalinity.Maximum = 1;
+				NUDIFOceanSalinity.Increment = 0.1m;
 			}
 		}
 
 		private void ToggleIFLoading(System.Object sender, System.EventArgs e)
 		{
-			Object SVIndex;
-			int IntValue;
-			string TextValue;
+			Object TidalRegimeItem;
 		
-			if (RBIFEstuaryLoading.Checked == true)
+			if (RBIFEstuaryLoading.Checked)
 			{
 				EstuaryLoading = true;
 				SetNUDRanges(true);
@@ -445,8 +429,7 @@ namespace ASSETS
 				{ // US Customary
 					LBLIFDilutionVolume.Text = EstuaryVolumeUSCaption;
 					LBLIFRiverFlow.Text = RiverFlowEstuaryUSCaption;
-					LBLIFTidalRange.Text = RiverFlowEstuaryUSCaption;
-				LBLIFTidalRange.Text = TidalRangeUSCaption;
+					LBLIFTidalRange.Text = TidalRangeUSCaption;
 				}
 			}
 			else
@@ -457,19 +440,17 @@ namespace ASSETS
 				CBIFTidalRegime.Visible = true;
 
             {
-					SVIndex = null;
-					IntValue = TidesPerDay;
-					if (IntValue == 2)
+					TidalRegimeItem = null;
+					if (TidesPerDay == 2)
 					{
-						SVIndex = CBIFTidalRegime.Items[0];
+						TidalRegimeItem = CBIFTidalRegime.Items[0];
 					}
-					else if (IntValue == 1)
+					else if (TidesPerDay == 1)
 					{
-						SVIndex = CBIFTidalRegime.Items[1];
+						TidalRegimeItem = CBIFTidalRegime.Items[1];
 					}
 					
-					TextValue = SVIndex.ToString();
-					CBIFTidalRegime.Text = TextValue;
+					CBIFTidalRegime.Text = TidalRegimeItem.ToString();
 				}
 
 				LBLIFEffluentLoading.Visible = CBUseEffluentLoading.Checked;

@@ -1,6 +1,4 @@
-using SpreadsheetGear;
 using System;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -8,8 +6,6 @@ namespace ASSETS
 {
   public partial class Form1 : System.Windows.Forms.Form
   {
-    #region B D E F G H I J K L M N O P Q R S T U V W X Y Z
-
     private void HideAllFOClasses()
     {
       PBFOA1L.Visible = false;
@@ -831,5 +827,4 @@ namespace ASSETS
       }
     }
   }
-  #endregion B D E F G H I J K L M N O P Q R S T U V W X Y Z
 }

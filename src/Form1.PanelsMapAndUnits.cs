@@ -236,16 +236,13 @@ namespace ASSETS
 
     private void SetupMap()
     {
-      var ArcGis = GMap.NET.MapProviders.ArcGIS_World_Street_MapProvider.Instance;
-
-      gMapControl1.MapProvider = ArcGis;
+      gMapControl1.MapProvider = GMap.NET.MapProviders.ArcGIS_World_Street_MapProvider.Instance;
       gMapControl1.Manager.Mode = GMap.NET.AccessMode.ServerOnly;
       gMapControl1.MinZoom = 2;
       gMapControl1.MaxZoom = 15;
       gMapControl1.Zoom = 6;
 
-      GMap.NET.PointLatLng MapPoint = new GMap.NET.PointLatLng(39.15, -76.30);
-      gMapControl1.Position = MapPoint;
+      gMapControl1.Position = new GMap.NET.PointLatLng(39.15, -76.30);
 
       gMapControl1.ShowCenter = false;
       GMap.NET.WindowsForms.GMapOverlay MarkerOverlay = new GMap.NET.WindowsForms.GMapOverlay();
@@ -449,8 +446,7 @@ namespace ASSETS
      {
       if (MouseSender == false)
       {
-        GMap.NET.PointLatLng MarkerPoint = new GMap.NET.PointLatLng(Latitude, Longitude);
-        gMapControl1.Position = MarkerPoint;
+        gMapControl1.Position = new GMap.NET.PointLatLng(Latitude, Longitude);
       }
      }
 

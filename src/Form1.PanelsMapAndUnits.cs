@@ -347,31 +347,25 @@ namespace ASSETS
       }
 
       int TLatDeg = (int)Lat;
-      LatDeg = TLatDeg;
       double TLatMin = (Latitude - TLatDeg) * 60;
-      LatMin = TLatMin;
 
-      int LatDegs = 0;
       if (TLatDeg < 0)
       {
-        LatDegs = - TLatDeg;
+        LatDeg = - TLatDeg;
       }
       else
       {
-        LatDegs = TLatDeg;
+        LatDeg = TLatDeg;
       }
-      LatDeg = LatDegs;
 
-      double LatMins = 0;
       if (TLatMin < 0)
       {
-        LatMins = -TLatMin;
+        LatMin = -TLatMin;
       }
       else
       {
-        LatMins = TLatMin;
+        LatMin = TLatMin;
       }
-      LatMin = LatMins;
 
 
       NUDLatDeg.Value = LatDeg;
@@ -391,31 +385,25 @@ namespace ASSETS
       }
 
       int TLongDeg = (int)Long;
-      LongDeg = TLongDeg;
       double TLongMin = (Longitude - TLongDeg) * 60;
-      LongMin = TLongMin;
 
-      int LongDegs = 0;
       if (TLongDeg < 0)
       {
-        LongDegs = -TLongDeg;
+        LongDeg = -TLongDeg;
       }
       else
       {
-        LongDegs = TLongDeg;
+        LongDeg = TLongDeg;
       }
-      LongDeg = LongDegs;
 
-      double LongMins = 0;
       if (TLongMin < 0)
       {
-        LongMins = -TLongMin;
+        LongMin = -TLongMin;
       }
       else
       {
-        LongMins = TLongMin;
+        LongMin = TLongMin;
       }
-      LongMin = LongMins;
 
       NUDLongDeg.Value = LongDeg;
       NUDLongMin.Value = (decimal)LongMin;

@@ -468,7 +468,6 @@ namespace ASSETS
 
      private void FlipUnits()
     {
-      bool bEstuaryLoading = true;
       if (ASSETSUnits == false) // switch to metric
       {
 
@@ -480,25 +479,19 @@ namespace ASSETS
 
         LBLIFTidalRange.Text = TidalRangeMetricCaption;
 
-        decimal dTFWArea = (decimal)TFWArea;
-        NUDTFWArea.Value = dTFWArea;
+        NUDTFWArea.Value = (decimal)TFWArea;
 
-        decimal dMArea = (decimal)MArea;
-        NUDMixingArea.Value = dMArea;
+        NUDMixingArea.Value = (decimal)MArea;
 
-        decimal dSWArea = (decimal)SWArea;
-        NUDSWArea.Value = dSWArea;
+        NUDSWArea.Value = (decimal)SWArea;
 
-        decimal dDilutionVolume = (decimal)DilutionVolume;
-        NUDIFDilutionVolume.Value = dDilutionVolume;
+        NUDIFDilutionVolume.Value = (decimal)DilutionVolume;
 
-        decimal dRiverFlow = (decimal)RiverFlow;
-        NUDIFRiverFlow.Value = dRiverFlow;
+        NUDIFRiverFlow.Value = (decimal)RiverFlow;
 
-        decimal dTidalRange = (decimal)TidalRange;
-        NUDIFTidalRange.Value = dTidalRange;
+        NUDIFTidalRange.Value = (decimal)TidalRange;
 
-        if (EstuaryLoading == bEstuaryLoading)
+        if (EstuaryLoading)
         {
           LBLIFDilutionVolume.Text = EstuaryVolumeMetricCaption;
           LBLIFRiverFlow.Text = RiverFlowEstuaryMetricCaption;
@@ -522,25 +515,19 @@ namespace ASSETS
         LBLSWUnits.Text = squaremilesCaption;
         LBLIFTidalRange.Text = TidalRangeUSCaption;
 
-        decimal dTFWArea = (decimal)(TFWArea / 2.58999);
-        NUDTFWArea.Value = dTFWArea;
+        NUDTFWArea.Value = (decimal)(TFWArea / 2.58999);
 
-        decimal dMArea = (decimal)(MArea / 2.58999);
-        NUDMixingArea.Value = dMArea;
+        NUDMixingArea.Value = (decimal)(MArea / 2.58999);
 
-        decimal dSWArea = (decimal)(SWArea / 2.58999);
-        NUDSWArea.Value = dSWArea;
+        NUDSWArea.Value = (decimal)(SWArea / 2.58999);
 
-        decimal dDilutionVolume = (decimal)(DilutionVolume * 35.3146667 / 1000);
-        NUDIFDilutionVolume.Value = dDilutionVolume;
+        NUDIFDilutionVolume.Value = (decimal)(DilutionVolume * 35.3146667 / 1000);
 
-        decimal dRiverFlow = (decimal)(RiverFlow * 35.3146667 / 1000);
-        NUDIFRiverFlow.Value = dRiverFlow;
+        NUDIFRiverFlow.Value = (decimal)(RiverFlow * 35.3146667 / 1000);
 
-        decimal dTidalRange = (decimal)(TidalRange * 3.2808399);
-        NUDIFTidalRange.Value = dTidalRange;
+        NUDIFTidalRange.Value = (decimal)(TidalRange * 3.2808399);
 
-        if (EstuaryLoading == bEstuaryLoading)
+        if (EstuaryLoading)
         {
           LBLIFDilutionVolume.Text = EstuaryVolumeUSCaption;
           LBLIFRiverFlow.Text = RiverFlowBayUSCaption;
@@ -559,7 +546,6 @@ namespace ASSETS
 
     private void UpdateNUD(object sender, EventArgs e)
     {
-      bool TVal = true;
       if (sender == EBSystemName)
       {
         {
@@ -609,7 +595,7 @@ namespace ASSETS
       else if (sender == NUDTFWArea)
       {
         TFWArea = (double)NUDTFWArea.Value;
-        if (ASSETSUnits == TVal)
+        if (ASSETSUnits)
         {
           TFWArea = (double)NUDTFWArea.Value * 2.58999;
         }
@@ -617,7 +603,7 @@ namespace ASSETS
       else if (sender == NUDMixingArea)
       {
         MArea = (double)NUDMixingArea.Value;
-        if (ASSETSUnits == TVal)
+        if (ASSETSUnits)
         {
           MArea = (double)NUDMixingArea.Value * 2.58999;
         }
@@ -626,7 +612,7 @@ namespace ASSETS
       else if (sender == NUDSWArea)
       {
         SWArea = (double)NUDSWArea.Value;
-        if (ASSETSUnits == TVal)
+        if (ASSETSUnits)
         {
           SWArea = (double)NUDSWArea.Value * 2.58999;
         }
@@ -645,7 +631,7 @@ namespace ASSETS
         GetIFScores();
         if (sender == NUDIFEstuarySalinity)
         {
-          if (EstuaryLoading == TVal)
+          if (EstuaryLoading)
           {
             EstuarySalinity = (double)NUDIFEstuarySalinity.Value;
           }
@@ -657,7 +643,7 @@ namespace ASSETS
 
         else if (sender == NUDIFOceanSalinity)
         {
-          if (EstuaryLoading == TVal)
+          if (EstuaryLoading)
           {
             OceanSalinity = (double)NUDIFOceanSalinity.Value;
           }
@@ -688,7 +674,7 @@ namespace ASSETS
           if (DilutionVolume != (double)NUDIFDilutionVolume.Value)
           {
             DilutionVolume = (double)NUDIFDilutionVolume.Value;
-            if (ASSETSUnits == TVal) {
+            if (ASSETSUnits) {
               DilutionVolume = (double)NUDIFDilutionVolume.Value / 35.3146667 * 1000;
             }
             MirrorIFData();
@@ -702,7 +688,7 @@ namespace ASSETS
         else if (sender == NUDIFRiverFlow)
         {
           RiverFlow = (double)NUDIFRiverFlow.Value;
-          if (ASSETSUnits == TVal)
+          if (ASSETSUnits)
           {
             RiverFlow = (double)NUDIFRiverFlow.Value / 35.3146667 * 1000;
           }
@@ -713,7 +699,7 @@ namespace ASSETS
           if (TidalRange != (double)NUDIFTidalRange.Value)
           {
             TidalRange = (double)NUDIFTidalRange.Value;
-            if (ASSETSUnits == TVal)
+            if (ASSETSUnits)
             {
               TidalRange = (double)NUDIFTidalRange.Value / 3.2808399;
             }

@@ -766,9 +766,8 @@ namespace ASSETS
     private void CreateOECItemArrays()
     {
       {
-        int TRun = MaxCategories;
-        OECItemNames = new string[TRun];
-        OECItemCodes = new int[TRun];
+        OECItemNames = new string[MaxCategories];
+        OECItemCodes = new int[MaxCategories];
         for (int i = 0; i < MaxCategories; i++) {
           OECItemCodes[i] = -9999;
           OECItemNames[i] = NoTextDataCaption;

@@ -1,6 +1,4 @@
-using SpreadsheetGear;
 using System;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -8,8 +6,6 @@ namespace ASSETS
 {
   public partial class Form1 : System.Windows.Forms.Form
   {
-    #region B D E F G H I J K L M N O P Q R S T U V W X Y Z
-
     private void HideAllFOClasses()
     {
       PBFOA1L.Visible = false;
@@ -240,16 +236,13 @@ namespace ASSETS
 
     private void SetupMap()
     {
-      var ArcGis = GMap.NET.MapProviders.ArcGIS_World_Street_MapProvider.Instance;
-
-      gMapControl1.MapProvider = ArcGis;
+      gMapControl1.MapProvider = GMap.NET.MapProviders.ArcGIS_World_Street_MapProvider.Instance;
       gMapControl1.Manager.Mode = GMap.NET.AccessMode.ServerOnly;
       gMapControl1.MinZoom = 2;
       gMapControl1.MaxZoom = 15;
       gMapControl1.Zoom = 6;
 
-      GMap.NET.PointLatLng MapPoint = new GMap.NET.PointLatLng(39.15, -76.30);
-      gMapControl1.Position = MapPoint;
+      gMapControl1.Position = new GMap.NET.PointLatLng(39.15, -76.30);
 
       gMapControl1.ShowCenter = false;
       GMap.NET.WindowsForms.GMapOverlay MarkerOverlay = new GMap.NET.WindowsForms.GMapOverlay();
@@ -354,31 +347,25 @@ namespace ASSETS
       }
 
       int TLatDeg = (int)Lat;
-      LatDeg = TLatDeg;
       double TLatMin = (Latitude - TLatDeg) * 60;
-      LatMin = TLatMin;
 
-      int LatDegs = 0;
       if (TLatDeg < 0)
       {
-        LatDegs = - TLatDeg;
+        LatDeg = - TLatDeg;
       }
       else
       {
-        LatDegs = TLatDeg;
+        LatDeg = TLatDeg;
       }
-      LatDeg = LatDegs;
 
-      double LatMins = 0;
       if (TLatMin < 0)
       {
-        LatMins = -TLatMin;
+        LatMin = -TLatMin;
       }
       else
       {
-        LatMins = TLatMin;
+        LatMin = TLatMin;
       }
-      LatMin = LatMins;
 
 
       NUDLatDeg.Value = LatDeg;
@@ -398,31 +385,25 @@ namespace ASSETS
       }
 
       int TLongDeg = (int)Long;
-      LongDeg = TLongDeg;
       double TLongMin = (Longitude - TLongDeg) * 60;
-      LongMin = TLongMin;
 
-      int LongDegs = 0;
       if (TLongDeg < 0)
       {
-        LongDegs = -TLongDeg;
+        LongDeg = -TLongDeg;
       }
       else
       {
-        LongDegs = TLongDeg;
+        LongDeg = TLongDeg;
       }
-      LongDeg = LongDegs;
 
-      double LongMins = 0;
       if (TLongMin < 0)
       {
-        LongMins = -TLongMin;
+        LongMin = -TLongMin;
       }
       else
       {
-        LongMins = TLongMin;
+        LongMin = TLongMin;
       }
-      LongMin = LongMins;
 
       NUDLongDeg.Value = LongDeg;
       NUDLongMin.Value = (decimal)LongMin;
@@ -453,8 +434,7 @@ namespace ASSETS
      {
       if (MouseSender == false)
       {
-        GMap.NET.PointLatLng MarkerPoint = new GMap.NET.PointLatLng(Latitude, Longitude);
-        gMapControl1.Position = MarkerPoint;
+        gMapControl1.Position = new GMap.NET.PointLatLng(Latitude, Longitude);
       }
      }
 
@@ -488,7 +468,6 @@ namespace ASSETS
 
      private void FlipUnits()
     {
-      bool bEstuaryLoading = true;
       if (ASSETSUnits == false) // switch to metric
       {
 
@@ -500,25 +479,19 @@ namespace ASSETS
 
         LBLIFTidalRange.Text = TidalRangeMetricCaption;
 
-        decimal dTFWArea = (decimal)TFWArea;
-        NUDTFWArea.Value = dTFWArea;
+        NUDTFWArea.Value = (decimal)TFWArea;
 
-        decimal dMArea = (decimal)MArea;
-        NUDMixingArea.Value = dMArea;
+        NUDMixingArea.Value = (decimal)MArea;
 
-        decimal dSWArea = (decimal)SWArea;
-        NUDSWArea.Value = dSWArea;
+        NUDSWArea.Value = (decimal)SWArea;
 
-        decimal dDilutionVolume = (decimal)DilutionVolume;
-        NUDIFDilutionVolume.Value = dDilutionVolume;
+        NUDIFDilutionVolume.Value = (decimal)DilutionVolume;
 
-        decimal dRiverFlow = (decimal)RiverFlow;
-        NUDIFRiverFlow.Value = dRiverFlow;
+        NUDIFRiverFlow.Value = (decimal)RiverFlow;
 
-        decimal dTidalRange = (decimal)TidalRange;
-        NUDIFTidalRange.Value = dTidalRange;
+        NUDIFTidalRange.Value = (decimal)TidalRange;
 
-        if (EstuaryLoading == bEstuaryLoading)
+        if (EstuaryLoading)
         {
           LBLIFDilutionVolume.Text = EstuaryVolumeMetricCaption;
           LBLIFRiverFlow.Text = RiverFlowEstuaryMetricCaption;
@@ -542,25 +515,19 @@ namespace ASSETS
         LBLSWUnits.Text = squaremilesCaption;
         LBLIFTidalRange.Text = TidalRangeUSCaption;
 
-        decimal dTFWArea = (decimal)(TFWArea / 2.58999);
-        NUDTFWArea.Value = dTFWArea;
+        NUDTFWArea.Value = (decimal)(TFWArea / 2.58999);
 
-        decimal dMArea = (decimal)(MArea / 2.58999);
-        NUDMixingArea.Value = dMArea;
+        NUDMixingArea.Value = (decimal)(MArea / 2.58999);
 
-        decimal dSWArea = (decimal)(SWArea / 2.58999);
-        NUDSWArea.Value = dSWArea;
+        NUDSWArea.Value = (decimal)(SWArea / 2.58999);
 
-        decimal dDilutionVolume = (decimal)(DilutionVolume * 35.3146667 / 1000);
-        NUDIFDilutionVolume.Value = dDilutionVolume;
+        NUDIFDilutionVolume.Value = (decimal)(DilutionVolume * 35.3146667 / 1000);
 
-        decimal dRiverFlow = (decimal)(RiverFlow * 35.3146667 / 1000);
-        NUDIFRiverFlow.Value = dRiverFlow;
+        NUDIFRiverFlow.Value = (decimal)(RiverFlow * 35.3146667 / 1000);
 
-        decimal dTidalRange = (decimal)(TidalRange * 3.2808399);
-        NUDIFTidalRange.Value = dTidalRange;
+        NUDIFTidalRange.Value = (decimal)(TidalRange * 3.2808399);
 
-        if (EstuaryLoading == bEstuaryLoading)
+        if (EstuaryLoading)
         {
           LBLIFDilutionVolume.Text = EstuaryVolumeUSCaption;
           LBLIFRiverFlow.Text = RiverFlowBayUSCaption;
@@ -579,7 +546,6 @@ namespace ASSETS
 
     private void UpdateNUD(object sender, EventArgs e)
     {
-      bool TVal = true;
       if (sender == EBSystemName)
       {
         {
@@ -629,7 +595,7 @@ namespace ASSETS
       else if (sender == NUDTFWArea)
       {
         TFWArea = (double)NUDTFWArea.Value;
-        if (ASSETSUnits == TVal)
+        if (ASSETSUnits)
         {
           TFWArea = (double)NUDTFWArea.Value * 2.58999;
         }
@@ -637,7 +603,7 @@ namespace ASSETS
       else if (sender == NUDMixingArea)
       {
         MArea = (double)NUDMixingArea.Value;
-        if (ASSETSUnits == TVal)
+        if (ASSETSUnits)
         {
           MArea = (double)NUDMixingArea.Value * 2.58999;
         }
@@ -646,7 +612,7 @@ namespace ASSETS
       else if (sender == NUDSWArea)
       {
         SWArea = (double)NUDSWArea.Value;
-        if (ASSETSUnits == TVal)
+        if (ASSETSUnits)
         {
           SWArea = (double)NUDSWArea.Value * 2.58999;
         }
@@ -665,7 +631,7 @@ namespace ASSETS
         GetIFScores();
         if (sender == NUDIFEstuarySalinity)
         {
-          if (EstuaryLoading == TVal)
+          if (EstuaryLoading)
           {
             EstuarySalinity = (double)NUDIFEstuarySalinity.Value;
           }
@@ -677,7 +643,7 @@ namespace ASSETS
 
         else if (sender == NUDIFOceanSalinity)
         {
-          if (EstuaryLoading == TVal)
+          if (EstuaryLoading)
           {
             OceanSalinity = (double)NUDIFOceanSalinity.Value;
           }
@@ -708,7 +674,7 @@ namespace ASSETS
           if (DilutionVolume != (double)NUDIFDilutionVolume.Value)
           {
             DilutionVolume = (double)NUDIFDilutionVolume.Value;
-            if (ASSETSUnits == TVal) {
+            if (ASSETSUnits) {
               DilutionVolume = (double)NUDIFDilutionVolume.Value / 35.3146667 * 1000;
             }
             MirrorIFData();
@@ -722,7 +688,7 @@ namespace ASSETS
         else if (sender == NUDIFRiverFlow)
         {
           RiverFlow = (double)NUDIFRiverFlow.Value;
-          if (ASSETSUnits == TVal)
+          if (ASSETSUnits)
           {
             RiverFlow = (double)NUDIFRiverFlow.Value / 35.3146667 * 1000;
           }
@@ -733,7 +699,7 @@ namespace ASSETS
           if (TidalRange != (double)NUDIFTidalRange.Value)
           {
             TidalRange = (double)NUDIFTidalRange.Value;
-            if (ASSETSUnits == TVal)
+            if (ASSETSUnits)
             {
               TidalRange = (double)NUDIFTidalRange.Value / 3.2808399;
             }
@@ -800,9 +766,8 @@ namespace ASSETS
     private void CreateOECItemArrays()
     {
       {
-        int TRun = MaxCategories;
-        OECItemNames = new string[TRun];
-        OECItemCodes = new int[TRun];
+        OECItemNames = new string[MaxCategories];
+        OECItemCodes = new int[MaxCategories];
         for (int i = 0; i < MaxCategories; i++) {
           OECItemCodes[i] = -9999;
           OECItemNames[i] = NoTextDataCaption;
@@ -831,5 +796,4 @@ namespace ASSETS
       }
     }
   }
-  #endregion B D E F G H I J K L M N O P Q R S T U V W X Y Z
 }

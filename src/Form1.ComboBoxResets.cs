@@ -1,12 +1,5 @@
 using System;
 using System.Windows.Forms;
-using GMap.NET;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
-using System.Resources;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
-using SpreadsheetGear;
 namespace ASSETS
 {
 	public partial class Form1 : Form

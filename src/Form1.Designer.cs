@@ -4,11 +4,11 @@ namespace ASSETS
     {
         private unsafe void ResetHABComboBoxes(object sender)
         {
-            int iCBItemIndex, iTemp;
+            int iCBItemIndex, ECCategory;
             if (sender == CBOECTFWHAB)
             {
-                iTemp = CBOECTFWHAB.SelectedIndex;
-                if (iTemp == -1) iTemp = TFWHAB;
+                ECCategory = CBOECTFWHAB.SelectedIndex;
+                if (ECCategory == -1) ECCategory = TFWHAB;
                 // Clear out dropdown menu before renewing information
                 CBOECTFWHABSpatial.Items.Clear();
                 CBOECTFWHABTemporal.Items.Clear();
@@ -17,13 +17,13 @@ namespace ASSETS
                 CBOECTFWHABSpatial.Text = PleaseSelectCaption;
                 CBOECTFWHABTemporal.Text = PleaseSelectCaption;
 
-                if (iTemp != -9999)
+                if (ECCategory != -9999)
                 {
                     iCBItemIndex = 0;
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBHABSpatial = ECCategoryArray[Module1.OECHABArray[iLoopCount].SpatialIndex].CBHABSpatial;
                             if (sCBHABSpatial != "")
@@ -57,7 +57,7 @@ namespace ASSETS
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBHABTemporal = ECCategoryArray[Module1.OECHABArray[iLoopCount].TemporalIndex].CBHABTemporal;
                             if (sCBHABTemporal != "")
@@ -90,8 +90,8 @@ namespace ASSETS
             }
             if (sender == CBOECMHAB)
             {
-                iTemp = CBOECMHAB.SelectedIndex;
-                if (iTemp == -1) iTemp = MHAB;
+                ECCategory = CBOECMHAB.SelectedIndex;
+                if (ECCategory == -1) ECCategory = MHAB;
                 // Clear out dropdown menu before renewing information
                 CBOECMHABSpatial.Items.Clear();
                 CBOECMHABTemporal.Items.Clear();
@@ -100,13 +100,13 @@ namespace ASSETS
                 CBOECMHABSpatial.Text = PleaseSelectCaption;
                 CBOECMHABTemporal.Text = PleaseSelectCaption;
 
-                if (iTemp != -9999)
+                if (ECCategory != -9999)
                 {
                     iCBItemIndex = 0;
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBHABSpatial = ECCategoryArray[Module1.OECHABArray[iLoopCount].SpatialIndex].CBHABSpatial;
                             if (sCBHABSpatial != "")
@@ -140,7 +140,7 @@ namespace ASSETS
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBHABTemporal = ECCategoryArray[Module1.OECHABArray[iLoopCount].TemporalIndex].CBHABTemporal;
                             if (sCBHABTemporal != "")
@@ -173,8 +173,8 @@ namespace ASSETS
             }
             if (sender == CBOECSWHAB)
             {
-                iTemp = CBOECSWHAB.SelectedIndex;
-                if (iTemp == -1) iTemp = SWHAB;
+                ECCategory = CBOECSWHAB.SelectedIndex;
+                if (ECCategory == -1) ECCategory = SWHAB;
                 // Clear out dropdown menu before renewing information
                 CBOECSWHABSpatial.Items.Clear();
                 CBOECSWHABTemporal.Items.Clear();
@@ -183,13 +183,13 @@ namespace ASSETS
                 CBOECSWHABSpatial.Text = PleaseSelectCaption;
                 CBOECSWHABTemporal.Text = PleaseSelectCaption;
 
-                if (iTemp != -9999)
+                if (ECCategory != -9999)
                 {
                     iCBItemIndex = 0;
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBHABSpatial = ECCategoryArray[Module1.OECHABArray[iLoopCount].SpatialIndex].CBHABSpatial;
                             if (sCBHABSpatial != "")
@@ -223,7 +223,7 @@ namespace ASSETS
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBHABTemporal = ECCategoryArray[Module1.OECHABArray[iLoopCount].TemporalIndex].CBHABTemporal;
                             if (sCBHABTemporal != "")
@@ -257,23 +257,23 @@ namespace ASSETS
         }
         private void ResetSAVComboBoxes(object sender)
         {
-            int iCBItemIndex, iTemp;
+            int iCBItemIndex, ECCategory;
             if (sender == CBOECTFWSAV)
             {
-                iTemp = CBOECTFWSAV.SelectedIndex;
-                if (iTemp == -1) iTemp = TFWSAV;
+                ECCategory = CBOECTFWSAV.SelectedIndex;
+                if (ECCategory == -1) ECCategory = TFWSAV;
                 // Clear out items in dropdown menu and update them
                 CBOECTFWSAVSpatial.Items.Clear();
                 CBOECTFWSAVSpatial.SelectedIndex = -1;
                 CBOECTFWSAVSpatial.Text = PleaseSelectCaption;
 
-                if (iTemp != -9999)
+                if (ECCategory != -9999)
                 {
                     iCBItemIndex = 0;
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECSAVScores; iLoopCount++)
                     {
-                        if (Module1.OECSAVArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECSAVArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBSAVSpatial = ECCategoryArray[Module1.OECSAVArray[iLoopCount].SpatialIndex].CBSAVSpatial;
                             if (sCBSAVSpatial != "")
@@ -306,20 +306,20 @@ namespace ASSETS
             }
             if (sender == CBOECMSAV)
             {
-                iTemp = CBOECMSAV.SelectedIndex;
-                if (iTemp == -1) iTemp = MSAV;
+                ECCategory = CBOECMSAV.SelectedIndex;
+                if (ECCategory == -1) ECCategory = MSAV;
                 // Clear out items in dropdown menu and update them
                 CBOECMSAVSpatial.Items.Clear();
                 CBOECMSAVSpatial.SelectedIndex = -1;
                 CBOECMSAVSpatial.Text = PleaseSelectCaption;
 
-                if (iTemp != -9999)
+                if (ECCategory != -9999)
                 {
                     iCBItemIndex = 0;
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECSAVScores; iLoopCount++)
                     {
-                        if (Module1.OECSAVArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECSAVArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBSAVSpatial = ECCategoryArray[Module1.OECSAVArray[iLoopCount].SpatialIndex].CBSAVSpatial;
                             if (sCBSAVSpatial != "")
@@ -352,20 +352,20 @@ namespace ASSETS
             }
             if (sender == CBOECSWSAV)
             {
-                iTemp = CBOECSWSAV.SelectedIndex;
-                if (iTemp == -1) iTemp = SWSAV;
+                ECCategory = CBOECSWSAV.SelectedIndex;
+                if (ECCategory == -1) ECCategory = SWSAV;
                 // Clear out items in dropdown menu and update them
                 CBOECSWSAVSpatial.Items.Clear();
                 CBOECSWSAVSpatial.SelectedIndex = -1;
                 CBOECSWSAVSpatial.Text = PleaseSelectCaption;
 
-                if (iTemp != -9999)
+                if (ECCategory != -9999)
                 {
                     iCBItemIndex = 0;
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECSAVScores; iLoopCount++)
                     {
-                        if (Module1.OECSAVArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECSAVArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBSAVSpatial = ECCategoryArray[Module1.OECSAVArray[iLoopCount].SpatialIndex].CBSAVSpatial;
                             if (sCBSAVSpatial != "")

@@ -401,7 +401,6 @@ namespace ASSETS
         private void CalculateAgricultureToPopulation(object sender, System.EventArgs e)
         {
             OverallChangeInPressure = this.TBFOAgricultureToPopulation.Value;
-            string sTemp;
             if (!DetailedFutureOutlook)
             {
                 this.LBLFOAgriculturePercentage.ForeColor = System.Drawing.Color.Blue;
@@ -461,12 +460,10 @@ namespace ASSETS
                         this.LBLFOPopulationPercentage.ForeColor = System.Drawing.Color.Red;
                         break;
                 }
-                string sTemp1 = System.Convert.ToString((10 - OverallChangeInPressure) * 10);
-                string sTemp2 = System.Convert.ToString(OverallChangeInPressure * 10);
-                sTemp = AgricultureCaption;
-                LBLFOAgriculturePercentage.Text = sTemp + " " + sTemp1 + "%";
-                sTemp = PopulationCaption;
-                LBLFOPopulationPercentage.Text = sTemp + " " + sTemp2 + "%";
+                string agriculturePercentage = System.Convert.ToString((10 - OverallChangeInPressure) * 10);
+                string populationPercentage = System.Convert.ToString(OverallChangeInPressure * 10);
+                LBLFOAgriculturePercentage.Text = AgricultureCaption + " " + agriculturePercentage + "%";
+                LBLFOPopulationPercentage.Text = PopulationCaption + " " + populationPercentage + "%";
                 TBFOAgDetail.Enabled = true;
                 TBFOPopDetail.Enabled = true;
                 TBFOSewageDetail.Enabled = true;

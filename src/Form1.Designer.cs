@@ -50,7 +50,6 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECTFWHABSpatial.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break; 
                     }
 
                     iCBItemIndex = 0;
@@ -84,7 +83,6 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECTFWHABTemporal.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break;
                     }
                 }
             }
@@ -133,7 +131,6 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECMHABSpatial.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break;
                     }
 
                     iCBItemIndex = 0;
@@ -167,7 +164,6 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECMHABTemporal.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break;
                     }
                 }
             }
@@ -216,7 +212,6 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECSWHABSpatial.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break;
                     }
 
                     iCBItemIndex = 0;
@@ -250,7 +245,6 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECSWHABTemporal.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break;
                     }
                 }
             }
@@ -300,7 +294,6 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECTFWSAVSpatial.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break;
                     }
                 }
             }
@@ -346,7 +339,6 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECMSAVSpatial.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break;
                     }
                 }
             }
@@ -392,7 +384,6 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECSWSAVSpatial.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break;
                     }
                 }
             }

@@ -4,11 +4,11 @@ namespace ASSETS
     {
         private unsafe void ResetHABComboBoxes(object sender)
         {
-            int iCBItemIndex, iTemp;
+            int iCBItemIndex, ECCategory;
             if (sender == CBOECTFWHAB)
             {
-                iTemp = CBOECTFWHAB.SelectedIndex;
-                if (iTemp == -1) iTemp = TFWHAB;
+                ECCategory = CBOECTFWHAB.SelectedIndex;
+                if (ECCategory == -1) ECCategory = TFWHAB;
                 // Clear out dropdown menu before renewing information
                 CBOECTFWHABSpatial.Items.Clear();
                 CBOECTFWHABTemporal.Items.Clear();
@@ -17,13 +17,13 @@ namespace ASSETS
                 CBOECTFWHABSpatial.Text = PleaseSelectCaption;
                 CBOECTFWHABTemporal.Text = PleaseSelectCaption;
 
-                if (iTemp != -9999)
+                if (ECCategory != -9999)
                 {
                     iCBItemIndex = 0;
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBHABSpatial = ECCategoryArray[Module1.OECHABArray[iLoopCount].SpatialIndex].CBHABSpatial;
                             if (sCBHABSpatial != "")
@@ -50,14 +50,13 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECTFWHABSpatial.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break; 
                     }
 
                     iCBItemIndex = 0;
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBHABTemporal = ECCategoryArray[Module1.OECHABArray[iLoopCount].TemporalIndex].CBHABTemporal;
                             if (sCBHABTemporal != "")
@@ -84,14 +83,13 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECTFWHABTemporal.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break;
                     }
                 }
             }
             if (sender == CBOECMHAB)
             {
-                iTemp = CBOECMHAB.SelectedIndex;
-                if (iTemp == -1) iTemp = MHAB;
+                ECCategory = CBOECMHAB.SelectedIndex;
+                if (ECCategory == -1) ECCategory = MHAB;
                 // Clear out dropdown menu before renewing information
                 CBOECMHABSpatial.Items.Clear();
                 CBOECMHABTemporal.Items.Clear();
@@ -100,13 +98,13 @@ namespace ASSETS
                 CBOECMHABSpatial.Text = PleaseSelectCaption;
                 CBOECMHABTemporal.Text = PleaseSelectCaption;
 
-                if (iTemp != -9999)
+                if (ECCategory != -9999)
                 {
                     iCBItemIndex = 0;
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBHABSpatial = ECCategoryArray[Module1.OECHABArray[iLoopCount].SpatialIndex].CBHABSpatial;
                             if (sCBHABSpatial != "")
@@ -133,14 +131,13 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECMHABSpatial.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break;
                     }
 
                     iCBItemIndex = 0;
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBHABTemporal = ECCategoryArray[Module1.OECHABArray[iLoopCount].TemporalIndex].CBHABTemporal;
                             if (sCBHABTemporal != "")
@@ -167,14 +164,13 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECMHABTemporal.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break;
                     }
                 }
             }
             if (sender == CBOECSWHAB)
             {
-                iTemp = CBOECSWHAB.SelectedIndex;
-                if (iTemp == -1) iTemp = SWHAB;
+                ECCategory = CBOECSWHAB.SelectedIndex;
+                if (ECCategory == -1) ECCategory = SWHAB;
                 // Clear out dropdown menu before renewing information
                 CBOECSWHABSpatial.Items.Clear();
                 CBOECSWHABTemporal.Items.Clear();
@@ -183,13 +179,13 @@ namespace ASSETS
                 CBOECSWHABSpatial.Text = PleaseSelectCaption;
                 CBOECSWHABTemporal.Text = PleaseSelectCaption;
 
-                if (iTemp != -9999)
+                if (ECCategory != -9999)
                 {
                     iCBItemIndex = 0;
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBHABSpatial = ECCategoryArray[Module1.OECHABArray[iLoopCount].SpatialIndex].CBHABSpatial;
                             if (sCBHABSpatial != "")
@@ -216,14 +212,13 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECSWHABSpatial.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break;
                     }
 
                     iCBItemIndex = 0;
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECHABScores; iLoopCount++)
                     {
-                        if (Module1.OECHABArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECHABArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBHABTemporal = ECCategoryArray[Module1.OECHABArray[iLoopCount].TemporalIndex].CBHABTemporal;
                             if (sCBHABTemporal != "")
@@ -250,30 +245,29 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECSWHABTemporal.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break;
                     }
                 }
             }
         }
         private void ResetSAVComboBoxes(object sender)
         {
-            int iCBItemIndex, iTemp;
+            int iCBItemIndex, ECCategory;
             if (sender == CBOECTFWSAV)
             {
-                iTemp = CBOECTFWSAV.SelectedIndex;
-                if (iTemp == -1) iTemp = TFWSAV;
+                ECCategory = CBOECTFWSAV.SelectedIndex;
+                if (ECCategory == -1) ECCategory = TFWSAV;
                 // Clear out items in dropdown menu and update them
                 CBOECTFWSAVSpatial.Items.Clear();
                 CBOECTFWSAVSpatial.SelectedIndex = -1;
                 CBOECTFWSAVSpatial.Text = PleaseSelectCaption;
 
-                if (iTemp != -9999)
+                if (ECCategory != -9999)
                 {
                     iCBItemIndex = 0;
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECSAVScores; iLoopCount++)
                     {
-                        if (Module1.OECSAVArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECSAVArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBSAVSpatial = ECCategoryArray[Module1.OECSAVArray[iLoopCount].SpatialIndex].CBSAVSpatial;
                             if (sCBSAVSpatial != "")
@@ -300,26 +294,25 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECTFWSAVSpatial.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break;
                     }
                 }
             }
             if (sender == CBOECMSAV)
             {
-                iTemp = CBOECMSAV.SelectedIndex;
-                if (iTemp == -1) iTemp = MSAV;
+                ECCategory = CBOECMSAV.SelectedIndex;
+                if (ECCategory == -1) ECCategory = MSAV;
                 // Clear out items in dropdown menu and update them
                 CBOECMSAVSpatial.Items.Clear();
                 CBOECMSAVSpatial.SelectedIndex = -1;
                 CBOECMSAVSpatial.Text = PleaseSelectCaption;
 
-                if (iTemp != -9999)
+                if (ECCategory != -9999)
                 {
                     iCBItemIndex = 0;
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECSAVScores; iLoopCount++)
                     {
-                        if (Module1.OECSAVArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECSAVArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBSAVSpatial = ECCategoryArray[Module1.OECSAVArray[iLoopCount].SpatialIndex].CBSAVSpatial;
                             if (sCBSAVSpatial != "")
@@ -346,26 +339,25 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECMSAVSpatial.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break;
                     }
                 }
             }
             if (sender == CBOECSWSAV)
             {
-                iTemp = CBOECSWSAV.SelectedIndex;
-                if (iTemp == -1) iTemp = SWSAV;
+                ECCategory = CBOECSWSAV.SelectedIndex;
+                if (ECCategory == -1) ECCategory = SWSAV;
                 // Clear out items in dropdown menu and update them
                 CBOECSWSAVSpatial.Items.Clear();
                 CBOECSWSAVSpatial.SelectedIndex = -1;
                 CBOECSWSAVSpatial.Text = PleaseSelectCaption;
 
-                if (iTemp != -9999)
+                if (ECCategory != -9999)
                 {
                     iCBItemIndex = 0;
                     CreateOECItemArrays();
                     for (int iLoopCount = 0; iLoopCount < MaxOECSAVScores; iLoopCount++)
                     {
-                        if (Module1.OECSAVArray[iLoopCount].ECCategory == iTemp)
+                        if (Module1.OECSAVArray[iLoopCount].ECCategory == ECCategory)
                         {
                             string sCBSAVSpatial = ECCategoryArray[Module1.OECSAVArray[iLoopCount].SpatialIndex].CBSAVSpatial;
                             if (sCBSAVSpatial != "")
@@ -392,7 +384,6 @@ namespace ASSETS
                     {
                         if (OECItemCodes[iLoopCount] == -9999) break;
                         CBOECSWSAVSpatial.Items.Add(OECItemNames[iLoopCount]);
-                        if ((iLoopCount + 1) == MaxCategories) break;
                     }
                 }
             }
@@ -401,7 +392,6 @@ namespace ASSETS
         private void CalculateAgricultureToPopulation(object sender, System.EventArgs e)
         {
             OverallChangeInPressure = this.TBFOAgricultureToPopulation.Value;
-            string sTemp;
             if (!DetailedFutureOutlook)
             {
                 this.LBLFOAgriculturePercentage.ForeColor = System.Drawing.Color.Blue;
@@ -461,12 +451,10 @@ namespace ASSETS
                         this.LBLFOPopulationPercentage.ForeColor = System.Drawing.Color.Red;
                         break;
                 }
-                string sTemp1 = System.Convert.ToString((10 - OverallChangeInPressure) * 10);
-                string sTemp2 = System.Convert.ToString(OverallChangeInPressure * 10);
-                sTemp = AgricultureCaption;
-                LBLFOAgriculturePercentage.Text = sTemp + " " + sTemp1 + "%";
-                sTemp = PopulationCaption;
-                LBLFOPopulationPercentage.Text = sTemp + " " + sTemp2 + "%";
+                string agriculturePercentage = System.Convert.ToString((10 - OverallChangeInPressure) * 10);
+                string populationPercentage = System.Convert.ToString(OverallChangeInPressure * 10);
+                LBLFOAgriculturePercentage.Text = AgricultureCaption + " " + agriculturePercentage + "%";
+                LBLFOPopulationPercentage.Text = PopulationCaption + " " + populationPercentage + "%";
                 TBFOAgDetail.Enabled = true;
                 TBFOPopDetail.Enabled = true;
                 TBFOSewageDetail.Enabled = true;

@@ -679,11 +679,10 @@ namespace ASSETS
 
         private void FlipPosition( object sender, EventArgs e )
         {
-            bool flag = true;
             if (sender == this.LBLLatDir)
             {
                 this.Latitude = this.LatMin / 60.0 + this.LatDeg;
-                if (this.LatNorth == flag)
+                if (this.LatNorth)
                 {
                     this.LatNorth = false;
                     LBLLatDir.Text = this.SouthCaption;
@@ -698,7 +697,7 @@ namespace ASSETS
             else if (sender == LBLLongDir)
             {
                 this.Longitude = this.LongMin / 60.0 + this.LongDeg;
-                if (this.LongEast == flag)
+                if (this.LongEast)
                 {
                     this.LongEast = false;
                     LBLLongDir.Text = this.WestCaption;

@@ -718,12 +718,9 @@ namespace ASSETS
 
         private void CleanNearestPortName()
         {
-            var l = this.NearestPortName.Length;
-            var substring1 = "*";
-            var substring2 = " ";
-            if (this.NearestPortName.EndsWith( substring1 ) || this.NearestPortName.EndsWith( substring2 ))
+            if (this.NearestPortName.EndsWith( "*" ) || this.NearestPortName.EndsWith( " " ))
             {
-                this.NearestPortName = this.NearestPortName.Remove( l - 1 );
+                this.NearestPortName = this.NearestPortName.Remove( this.NearestPortName.Length - 1 );
                 this.CleanNearestPortName();
             }
 

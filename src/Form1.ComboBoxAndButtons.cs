@@ -728,12 +728,12 @@ namespace ASSETS
 	
         private void ShowASSETSGrades( object sender, EventArgs e )
         {
-            if (((int) Module1.GetAsyncKeyState( (int)Keys.ControlKey ) & 32768) != 0)
+            if ((Module1.GetAsyncKeyState( (int)Keys.ControlKey ) & 32768) != 0)
             {
                 this.BTNNext.Enabled = true;
                 this.BTNPrevious.Enabled = false;
                 this.ActiveTab = 0;
-                if (((int) Module1.GetAsyncKeyState( (int)Keys.Menu ) & 32768) != 0)
+                if ((Module1.GetAsyncKeyState( (int)Keys.Menu ) & 32768) != 0)
                 {
                     this.SetupGeneralData();
                 }

@@ -745,7 +745,7 @@ namespace ASSETS
             this.BTNNext.Enabled = false;
             this.BTNPrevious.Enabled = true;
             this.GetASSETSGrades();
-            this.ActiveTab = 4;
+            this.ActiveTab = this.MaxTabs;
             this.HideAllTabs();
             this.ShowActiveTab();
         }

@@ -777,35 +777,31 @@ namespace ASSETS
             {
                 SpreadsheetGear.IWorkbook workbook = this.ASSETSWS.ActiveWorkbook;
 
-                int num2 = workbook.Worksheets.Count - 1;
-                while (num2 > 0)
+                int sheetIndex = workbook.Worksheets.Count - 1;
+                while (sheetIndex > 0)
                 {
-                    workbook.Worksheets[num2].Delete();
-                    num2--;
+                    workbook.Worksheets[sheetIndex].Delete();
+                    sheetIndex--;
                 }
 
-                var iWorksheet6 = workbook.Worksheets[0];
-                var value = "ASSETS Overview";
-                iWorksheet6.Name = value;
-                this.ASSETSWS.ActiveSheet = iWorksheet6;
+                var overviewSheet = workbook.Worksheets[0];
+                overviewSheet.Name = "ASSETS Overview";
+                this.ASSETSWS.ActiveSheet = overviewSheet;
                 this.ASSETSWS.ActiveWorksheet.Cells.Clear();
                 workbook.Worksheets.Add();
-                var worksheet = workbook.Worksheets[1];
-                var value2 = "Influencing Factors";
-                worksheet.Name = value2;
-                this.ASSETSWS.ActiveSheet = worksheet;
+                var factorsSheet = workbook.Worksheets[1];
+                factorsSheet.Name = "Influencing Factors";
+                this.ASSETSWS.ActiveSheet = factorsSheet;
                 this.ASSETSWS.ActiveWorksheet.Cells.Clear();
                 workbook.Worksheets.Add();
-                var worksheet4 = workbook.Worksheets[2];
-                var value4 = "Eutrophic Condition";
-                worksheet4.Name = value4;
-                this.ASSETSWS.ActiveSheet = worksheet4;
+                var conditionSheet = workbook.Worksheets[2];
+                conditionSheet.Name = "Eutrophic Condition";
+                this.ASSETSWS.ActiveSheet = conditionSheet;
                 this.ASSETSWS.ActiveWorksheet.Cells.Clear();
                 workbook.Worksheets.Add();
-                var worksheet5 = workbook.Worksheets[3];
-                var value5 = "Future Outlook";
-                worksheet5.Name = value5;
-                this.ASSETSWS.ActiveSheet = worksheet5;
+                var outlookSheet = workbook.Worksheets[3];
+                outlookSheet.Name = "Future Outlook";
+                this.ASSETSWS.ActiveSheet = outlookSheet;
                 this.ASSETSWS.ActiveWorksheet.Cells.Clear();
             }
             finally

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace ASSETS
@@ -679,11 +678,10 @@ namespace ASSETS
 
         private void FlipPosition( object sender, EventArgs e )
         {
-            bool flag = true;
             if (sender == this.LBLLatDir)
             {
                 this.Latitude = this.LatMin / 60.0 + this.LatDeg;
-                if (this.LatNorth == flag)
+                if (this.LatNorth)
                 {
                     this.LatNorth = false;
                     LBLLatDir.Text = this.SouthCaption;
@@ -698,7 +696,7 @@ namespace ASSETS
             else if (sender == LBLLongDir)
             {
                 this.Longitude = this.LongMin / 60.0 + this.LongDeg;
-                if (this.LongEast == flag)
+                if (this.LongEast)
                 {
                     this.LongEast = false;
                     LBLLongDir.Text = this.WestCaption;
@@ -719,12 +717,9 @@ namespace ASSETS
 
         private void CleanNearestPortName()
         {
-            var l = this.NearestPortName.Length;
-            var substring1 = "*";
-            var substring2 = " ";
-            if (this.NearestPortName.EndsWith( substring1 ) || this.NearestPortName.EndsWith( substring2 ))
+            if (this.NearestPortName.EndsWith( "*" ) || this.NearestPortName.EndsWith( " " ))
             {
-                this.NearestPortName = this.NearestPortName.Remove( l - 1 );
+                this.NearestPortName = this.NearestPortName.Remove( this.NearestPortName.Length - 1 );
                 this.CleanNearestPortName();
             }
 
@@ -732,12 +727,12 @@ namespace ASSETS
 	
         private void ShowASSETSGrades( object sender, EventArgs e )
         {
-            if (((int) Module1.GetAsyncKeyState( (int)Keys.ControlKey ) & 32768) != 0)
+            if ((Module1.GetAsyncKeyState( (int)Keys.ControlKey ) & 32768) != 0)
             {
                 this.BTNNext.Enabled = true;
                 this.BTNPrevious.Enabled = false;
                 this.ActiveTab = 0;
-                if (((int) Module1.GetAsyncKeyState( (int)Keys.Menu ) & 32768) != 0)
+                if ((Module1.GetAsyncKeyState( (int)Keys.Menu ) & 32768) != 0)
                 {
                     this.SetupGeneralData();
                 }
@@ -749,7 +744,7 @@ namespace ASSETS
             this.BTNNext.Enabled = false;
             this.BTNPrevious.Enabled = true;
             this.GetASSETSGrades();
-            this.ActiveTab = 4;
+            this.ActiveTab = this.MaxTabs;
             this.HideAllTabs();
             this.ShowActiveTab();
         }
@@ -781,35 +776,31 @@ namespace ASSETS
             {
                 SpreadsheetGear.IWorkbook workbook = this.ASSETSWS.ActiveWorkbook;
 
-                int num2 = workbook.Worksheets.Count - 1;
-                while (num2 > 0)
+                int sheetIndex = workbook.Worksheets.Count - 1;
+                while (sheetIndex > 0)
                 {
-                    workbook.Worksheets[num2].Delete();
-                    num2--;
+                    workbook.Worksheets[sheetIndex].Delete();
+                    sheetIndex--;
                 }
 
-                var iWorksheet6 = workbook.Worksheets[0];
-                var value = "ASSETS Overview";
-                iWorksheet6.Name = value;
-                this.ASSETSWS.ActiveSheet = iWorksheet6;
+                var overviewSheet = workbook.Worksheets[0];
+                overviewSheet.Name = "ASSETS Overview";
+                this.ASSETSWS.ActiveSheet = overviewSheet;
                 this.ASSETSWS.ActiveWorksheet.Cells.Clear();
                 workbook.Worksheets.Add();
-                var worksheet = workbook.Worksheets[1];
-                var value2 = "Influencing Factors";
-                worksheet.Name = value2;
-                this.ASSETSWS.ActiveSheet = worksheet;
+                var factorsSheet = workbook.Worksheets[1];
+                factorsSheet.Name = "Influencing Factors";
+                this.ASSETSWS.ActiveSheet = factorsSheet;
                 this.ASSETSWS.ActiveWorksheet.Cells.Clear();
                 workbook.Worksheets.Add();
-                var worksheet4 = workbook.Worksheets[2];
-                var value4 = "Eutrophic Condition";
-                worksheet4.Name = value4;
-                this.ASSETSWS.ActiveSheet = worksheet4;
+                var conditionSheet = workbook.Worksheets[2];
+                conditionSheet.Name = "Eutrophic Condition";
+                this.ASSETSWS.ActiveSheet = conditionSheet;
                 this.ASSETSWS.ActiveWorksheet.Cells.Clear();
                 workbook.Worksheets.Add();
-                var worksheet5 = workbook.Worksheets[3];
-                var value5 = "Future Outlook";
-                worksheet5.Name = value5;
-                this.ASSETSWS.ActiveSheet = worksheet5;
+                var outlookSheet = workbook.Worksheets[3];
+                outlookSheet.Name = "Future Outlook";
+                this.ASSETSWS.ActiveSheet = outlookSheet;
                 this.ASSETSWS.ActiveWorksheet.Cells.Clear();
             }
             finally

@@ -1,10 +1,3 @@
-using GMap.NET;
-using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
-using System.Data.SqlClient;
-
 namespace ASSETS
 {
 public partial class Form1 : System.Windows.Forms.Form

@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-
 namespace ASSETS
 {
 public partial class Form1 : System.Windows.Forms.Form
@@ -23,7 +21,7 @@ public partial class Form1 : System.Windows.Forms.Form
         OECScores[] scores = Module1.OECChlorophyllArray;
         for (int e = 0; e < MaxOECChlorophyllScores; e++)
         {
-            //Valeurs par défaut
+            //Defaults
             scores[e].Level = -9999;
             // -9999 lies outside every code used in the cases, so an entry without a case never
             // matches a real observation.
@@ -114,7 +112,7 @@ public partial class Form1 : System.Windows.Forms.Form
         OECScores[] scores = Module1.OECMacroalgaeArray;
         for (int e = 0; e < MaxOECMacroalgaeScores; e++)
         {
-            //Valeurs par défaut
+            //Defaults
             scores[e].Level = -9999;
             scores[e].Coverage = -9999;
             scores[e].Frequency = -9999;
@@ -147,7 +145,7 @@ public partial class Form1 : System.Windows.Forms.Form
         OECScores[] scores = Module1.OECSAVArray;
         for (int e = 0; e < MaxOECSAVScores; e++)
         {
-            //Valeurs par défaut
+            //Defaults
             scores[e].Level = -9999;
             scores[e].Coverage = -9999;
             scores[e].Coverage = -9999;

@@ -1,14 +1,3 @@
-using System.Windows.Forms;
-using GMap.NET.WindowsForms.Markers;
-using System.Data.OleDb;
-using SpreadsheetGear;
-using System.Security.Cryptography;
-using GMap.NET;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.Devices;
-using Microsoft.VisualBasic.CompilerServices;
-using System.Windows.Forms.DataVisualization.Charting;
-
 namespace ASSETS
 {
 	public partial class Form1 : System.Windows.Forms.Form
@@ -31,7 +20,7 @@ namespace ASSETS
                 int i = 0;
                 // Byte offset of row i from the start of the table. It is set at the top of each
                 // pass.
-                int iColor = 0;
+                int rowOffset = 0;
                 // 2280 is 95 rows times 24 bytes per row. The loop touches bytes 0 through 2279
                 // and no further, so this size and MaxASSETSGrades must change together.
                 Module1.ASSETSGradesArray = (OECScores*)(Module1.AllocateZeroed(2280));
@@ -47,13 +36,13 @@ namespace ASSETS
                     // reset must come before the switch, which overwrites the same four slots of
                     // the same row. If the reset ran after the switch, every row would end up
                     // holding the sentinels.
-                    iColor = (i * 24);
-                    *(int*) ((long) Module1.ASSETSGradesArray + iColor) =  - 9999;
-                    *(int*) ((long) Module1.ASSETSGradesArray + iColor + 4) =  - 9999;
-                    *(int*) ((long) Module1.ASSETSGradesArray + iColor + 8) =  - 9999;
-                    *(double*) ((long) Module1.ASSETSGradesArray + iColor + 16) =  - 1000000;
+                    rowOffset = i * 24;
+                    *(int*) ((long) Module1.ASSETSGradesArray + rowOffset) =  - 9999;
+                    *(int*) ((long) Module1.ASSETSGradesArray + rowOffset + 4) =  - 9999;
+                    *(int*) ((long) Module1.ASSETSGradesArray + rowOffset + 8) =  - 9999;
+                    *(double*) ((long) Module1.ASSETSGradesArray + rowOffset + 16) =  - 1000000;
                     // Each case writes its row at literal offsets equal to the case label times 24
-                    // rather than through iColor. For example, case 57 starts at 1368, which is 57
+                    // rather than through rowOffset. For example, case 57 starts at 1368, which is 57
                     // times 24. Moving or inserting a row means recomputing all four offsets in
                     // every case that shifts. Rows are ordered so the overall score never rises.
                     // Rows 0 to 5 score 5, rows 6 to 23 score 4, rows 24 to 53 score 3, rows 54 to

@@ -127,8 +127,7 @@ namespace ASSETS
             CleanNearestPortName();
             LBLNearestPort.Text = NearestPortCaption + " " + NearestPortName;
             NearestPortTidalRange = nearest.TidalRange;
-            decimal shown = (decimal)(ASSETSUnits ? nearest.TidalRange * 3.2808399 : nearest.TidalRange);
-            NUDIFTidalRange.Value = shown;
+            NUDIFTidalRange.Value = (decimal)(ASSETSUnits ? nearest.TidalRange * 3.2808399 : nearest.TidalRange);
         } // GetNearestPort
 
         // The nearest port's mean tidal range in metres.

@@ -107,11 +107,11 @@ namespace ASSETS
         } // GetECScores
 
         // The Score of the first row whose slots match; a null slot matches any row.
-        private unsafe double FindECScore(OECScores* table, int count, int first, int? second, int? third)
+        private unsafe double FindECScore(OECScores* table, int count, int level, int? coverage, int? frequency)
         {
             for (int i = 0; i < count; i++)
             {
-                if (table[i].Level == first && (second == null || table[i].Coverage == second) && (third == null || table[i].Frequency == third))
+                if (table[i].Level == level && (coverage == null || table[i].Coverage == coverage) && (frequency == null || table[i].Frequency == frequency))
                 {
                     return table[i].Score;
                 }

@@ -120,18 +120,18 @@ namespace ASSETS
                 double[] areas = { TFWArea, MArea, SWArea };
                 for (int zone = 0; zone < 3; zone++)
                 {
-                    string z = ECZones[zone] + " ";
-                    rows.Add(Row(z + "ticked", ECZoneTicks[zone].Checked));
-                    rows.Add(Row(z + "area (km2)", areas[zone]));
-                    rows.Add(Row(z + "chlorophyll a", (double)ECZoneChlorophyll[zone].Value));
-                    rows.Add(Row(z + "dissolved oxygen", (double)ECZoneDissolvedOxygen[zone].Value));
+                    string prefix = ECZones[zone] + " ";
+                    rows.Add(Row(prefix + "ticked", ECZoneTicks[zone].Checked));
+                    rows.Add(Row(prefix + "area (km2)", areas[zone]));
+                    rows.Add(Row(prefix + "chlorophyll a", (double)ECZoneChlorophyll[zone].Value));
+                    rows.Add(Row(prefix + "dissolved oxygen", (double)ECZoneDissolvedOxygen[zone].Value));
                     foreach (ComboBox list in ECZoneLists(zone))
                     {
                         rows.Add(Row(list.Name, list.SelectedIndex == -1 ? "" : list.SelectedItem.ToString()));
                     }
-                    for (int s = 0; s < symptoms.Length; s++)
+                    for (int symptom = 0; symptom < symptoms.Length; symptom++)
                     {
-                        rows.Add(Row(z + symptoms[s] + " score", scores[zone, s]));
+                        rows.Add(Row(prefix + symptoms[symptom] + " score", scores[zone, symptom]));
                     }
                 }
                 rows.Add(Row("System chlorophyll score", ASSETSChlorophyllScore));
@@ -226,9 +226,9 @@ namespace ASSETS
             double unit = ASSETSUnits ? 2.58999 : 1;
             for (int zone = 0; zone < 3; zone++)
             {
-                string z = ECZones[zone] + " ";
-                ECZoneTicks[zone].Checked = Flag(condition, z + "ticked");
-                ECZoneAreas[zone].Value = (decimal)(Number(condition, z + "area (km2)") / unit);
+                string prefix = ECZones[zone] + " ";
+                ECZoneTicks[zone].Checked = Flag(condition, prefix + "ticked");
+                ECZoneAreas[zone].Value = (decimal)(Number(condition, prefix + "area (km2)") / unit);
             }
 
             // Influencing factors.
@@ -253,18 +253,18 @@ namespace ASSETS
             NUDIFRiverNitrogen.Value = (decimal)Number(factors, "River nitrogen");
             NUDIFOceanNitrogen.Value = (decimal)Number(factors, "Ocean nitrogen");
             NUDIFEffluentLoading.Value = (decimal)Number(factors, "Effluent loading");
-            double volume = ASSETSUnits ? 35.3146667 / 1000 : 1;
-            NUDIFDilutionVolume.Value = (decimal)(Number(factors, "Volume (metric)") * volume);
-            NUDIFRiverFlow.Value = (decimal)(Number(factors, "River flow (metric)") * volume);
+            double volumeFactor = ASSETSUnits ? 35.3146667 / 1000 : 1;
+            NUDIFDilutionVolume.Value = (decimal)(Number(factors, "Volume (metric)") * volumeFactor);
+            NUDIFRiverFlow.Value = (decimal)(Number(factors, "River flow (metric)") * volumeFactor);
             NUDIFTidalRange.Value = (decimal)(Number(factors, "Tidal range (m)") * (ASSETSUnits ? 3.2808399 : 1));
             NUDIFStratification.Value = (decimal)Number(factors, "Stratification");
 
             // Eutrophic condition: each value before the lists that depend on it.
             for (int zone = 0; zone < 3; zone++)
             {
-                string z = ECZones[zone] + " ";
-                ECZoneChlorophyll[zone].Value = (decimal)Number(condition, z + "chlorophyll a");
-                ECZoneDissolvedOxygen[zone].Value = (decimal)Number(condition, z + "dissolved oxygen");
+                string prefix = ECZones[zone] + " ";
+                ECZoneChlorophyll[zone].Value = (decimal)Number(condition, prefix + "chlorophyll a");
+                ECZoneDissolvedOxygen[zone].Value = (decimal)Number(condition, prefix + "dissolved oxygen");
                 foreach (ComboBox list in ECZoneLists(zone))
                 {
                     list.SelectedIndex = list.Items.IndexOf(condition[list.Name].ToString());

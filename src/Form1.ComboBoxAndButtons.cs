@@ -28,16 +28,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECTFWChlorophyllSpatial.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECTFWChlorophyllSpatial.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBChlorophyllSpatial)
+                    if (selectedText == this.ECCategoryArray[category].CBChlorophyllSpatial)
                     {
-                        this.TFWChlorophyllSpatial = num;
+                        this.TFWChlorophyllSpatial = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
 
@@ -48,16 +48,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECTFWChlorophyllTemporal.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECTFWChlorophyllTemporal.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBChlorophyllTemporal)
+                    if (selectedText == this.ECCategoryArray[category].CBChlorophyllTemporal)
                     {
-                        this.TFWChlorophyllTemporal = num;
+                        this.TFWChlorophyllTemporal = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
 
@@ -69,16 +69,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECTFWMacroalgae.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECTFWMacroalgae.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBMacroalgae)
+                    if (selectedText == this.ECCategoryArray[category].CBMacroalgae)
                     {
-                        this.TFWMacroalgae = num;
+                        this.TFWMacroalgae = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
 
@@ -89,16 +89,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECTFWMacroalgaeTemporal.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECTFWMacroalgaeTemporal.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBMacroalgaeTemporal)
+                    if (selectedText == this.ECCategoryArray[category].CBMacroalgaeTemporal)
                     {
-                        this.TFWMacroalgaeTemporal = num;
+                        this.TFWMacroalgaeTemporal = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
             if (sender == this.CBOECTFWDissolvedOxygenSpatial)
@@ -108,16 +108,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECTFWDissolvedOxygenSpatial.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECTFWDissolvedOxygenSpatial.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBDissolvedOxygenSpatial)
+                    if (selectedText == this.ECCategoryArray[category].CBDissolvedOxygenSpatial)
                     {
-                        this.TFWDissolvedOxygenSpatial = num;
+                        this.TFWDissolvedOxygenSpatial = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
 
@@ -128,16 +128,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECTFWDissolvedOxygenTemporal.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECTFWDissolvedOxygenTemporal.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBDissolvedOxygenTemporal)
+                    if (selectedText == this.ECCategoryArray[category].CBDissolvedOxygenTemporal)
                     {
-                        this.TFWDissolvedOxygenTemporal = num;
+                        this.TFWDissolvedOxygenTemporal = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
 
@@ -149,16 +149,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECTFWHAB.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECTFWHAB.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBHAB)
+                    if (selectedText == this.ECCategoryArray[category].CBHAB)
                     {
-                        this.TFWHAB = num;
+                        this.TFWHAB = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
             if (sender == this.CBOECTFWHABSpatial)
@@ -168,16 +168,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECTFWHABSpatial.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECTFWHABSpatial.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBHABSpatial)
+                    if (selectedText == this.ECCategoryArray[category].CBHABSpatial)
                     {
-                        this.TFWHABSpatial = num;
+                        this.TFWHABSpatial = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
             if (sender == this.CBOECTFWHABTemporal)
@@ -187,16 +187,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECTFWHABTemporal.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECTFWHABTemporal.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBHABTemporal)
+                    if (selectedText == this.ECCategoryArray[category].CBHABTemporal)
                     {
-                        this.TFWHABTemporal = num;
+                        this.TFWHABTemporal = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
             if (sender == this.CBOECTFWSAV)
@@ -207,16 +207,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECTFWSAV.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECTFWSAV.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBSAV)
+                    if (selectedText == this.ECCategoryArray[category].CBSAV)
                     {
-                        this.TFWSAV = num;
+                        this.TFWSAV = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
             if (sender == this.CBOECTFWSAVSpatial)
@@ -226,16 +226,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECTFWSAVSpatial.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECTFWSAVSpatial.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBSAVSpatial)
+                    if (selectedText == this.ECCategoryArray[category].CBSAVSpatial)
                     {
-                        this.TFWSAVSpatial = num;
+                        this.TFWSAVSpatial = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
             if (sender == this.CBOECMChlorophyllSpatial)
@@ -245,16 +245,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECMChlorophyllSpatial.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECMChlorophyllSpatial.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBChlorophyllSpatial)
+                    if (selectedText == this.ECCategoryArray[category].CBChlorophyllSpatial)
                     {
-                        this.MChlorophyllSpatial = num;
+                        this.MChlorophyllSpatial = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
 
@@ -265,16 +265,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECMChlorophyllTemporal.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECMChlorophyllTemporal.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBChlorophyllTemporal)
+                    if (selectedText == this.ECCategoryArray[category].CBChlorophyllTemporal)
                     {
-                        this.MChlorophyllTemporal = num;
+                        this.MChlorophyllTemporal = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
 
@@ -286,16 +286,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECMMacroalgae.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECMMacroalgae.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBMacroalgae)
+                    if (selectedText == this.ECCategoryArray[category].CBMacroalgae)
                     {
-                        this.MMacroalgae = num;
+                        this.MMacroalgae = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
 
@@ -306,16 +306,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECMMacroalgaeTemporal.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECMMacroalgaeTemporal.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBMacroalgaeTemporal)
+                    if (selectedText == this.ECCategoryArray[category].CBMacroalgaeTemporal)
                     {
-                        this.MMacroalgaeTemporal = num;
+                        this.MMacroalgaeTemporal = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
             if (sender == this.CBOECMDissolvedOxygenSpatial)
@@ -325,16 +325,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECMDissolvedOxygenSpatial.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECMDissolvedOxygenSpatial.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBDissolvedOxygenSpatial)
+                    if (selectedText == this.ECCategoryArray[category].CBDissolvedOxygenSpatial)
                     {
-                        this.MDissolvedOxygenSpatial = num;
+                        this.MDissolvedOxygenSpatial = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
 
@@ -345,16 +345,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECMDissolvedOxygenTemporal.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECMDissolvedOxygenTemporal.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBDissolvedOxygenTemporal)
+                    if (selectedText == this.ECCategoryArray[category].CBDissolvedOxygenTemporal)
                     {
-                        this.MDissolvedOxygenTemporal = num;
+                        this.MDissolvedOxygenTemporal = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
 
@@ -366,16 +366,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text3 = this.CBOECMHAB.SelectedItem.ToString();
-                int num2 = 0;
-                while (num2 < this.MaxCategories)
+                string selectedText = this.CBOECMHAB.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text3 == this.ECCategoryArray[num2].CBHAB)
+                    if (selectedText == this.ECCategoryArray[category].CBHAB)
                     {
-                        this.MHAB = num2;
+                        this.MHAB = category;
                         break;
                     }
-                    num2++;
+                    category++;
                 }
             }
             if (sender == this.CBOECMHABSpatial)
@@ -385,16 +385,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text3 = this.CBOECMHABSpatial.SelectedItem.ToString();
-                int num2 = 0;
-                while (num2 < this.MaxCategories)
+                string selectedText = this.CBOECMHABSpatial.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text3 == this.ECCategoryArray[num2].CBHABSpatial)
+                    if (selectedText == this.ECCategoryArray[category].CBHABSpatial)
                     {
-                        this.MHABSpatial = num2;
+                        this.MHABSpatial = category;
                         break;
                     }
-                    num2++;
+                    category++;
                 }
             }
             if (sender == this.CBOECMHABTemporal)
@@ -404,16 +404,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text3 = this.CBOECMHABTemporal.SelectedItem.ToString();
-                int num2 = 0;
-                while (num2 < this.MaxCategories)
+                string selectedText = this.CBOECMHABTemporal.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text3 == this.ECCategoryArray[num2].CBHABTemporal)
+                    if (selectedText == this.ECCategoryArray[category].CBHABTemporal)
                     {
-                        this.MHABTemporal = num2;
+                        this.MHABTemporal = category;
                         break;
                     }
-                    num2++;
+                    category++;
                 }
             }
             if (sender == this.CBOECMSAV)
@@ -424,16 +424,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECMSAV.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECMSAV.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBSAV)
+                    if (selectedText == this.ECCategoryArray[category].CBSAV)
                     {
-                        this.MSAV = num;
+                        this.MSAV = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
             if (sender == this.CBOECMSAVSpatial)
@@ -443,16 +443,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECMSAVSpatial.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECMSAVSpatial.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBSAVSpatial)
+                    if (selectedText == this.ECCategoryArray[category].CBSAVSpatial)
                     {
-                        this.MSAVSpatial = num;
+                        this.MSAVSpatial = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
             if (sender == this.CBOECSWChlorophyllSpatial )
@@ -463,15 +463,15 @@ namespace ASSETS
                     return;
                 }
                 string text = this.CBOECSWChlorophyllSpatial.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text == this.ECCategoryArray[num].CBChlorophyllSpatial)
+                    if (text == this.ECCategoryArray[category].CBChlorophyllSpatial)
                     {
-                        this.SWChlorophyllSpatial = num;
+                        this.SWChlorophyllSpatial = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
 
@@ -483,15 +483,15 @@ namespace ASSETS
                     return;
                 }
                 string text = this.CBOECSWChlorophyllTemporal.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text == this.ECCategoryArray[num].CBChlorophyllTemporal)
+                    if (text == this.ECCategoryArray[category].CBChlorophyllTemporal)
                     {
-                        this.SWChlorophyllTemporal = num;
+                        this.SWChlorophyllTemporal = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
 
@@ -504,15 +504,15 @@ namespace ASSETS
                     return;
                 }
                 string text = this.CBOECSWMacroalgae.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text == this.ECCategoryArray[num].CBMacroalgae)
+                    if (text == this.ECCategoryArray[category].CBMacroalgae)
                     {
-                        this.SWMacroalgae = num;
+                        this.SWMacroalgae = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
 
@@ -524,15 +524,15 @@ namespace ASSETS
                     return;
                 }
                 string text = this.CBOECSWMacroalgaeTemporal.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text == this.ECCategoryArray[num].CBMacroalgaeTemporal)
+                    if (text == this.ECCategoryArray[category].CBMacroalgaeTemporal)
                     {
-                        this.SWMacroalgaeTemporal = num;
+                        this.SWMacroalgaeTemporal = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
             if (sender == this.CBOECSWDissolvedOxygenSpatial)
@@ -543,15 +543,15 @@ namespace ASSETS
                     return;
                 }
                 string text = this.CBOECSWDissolvedOxygenSpatial.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text == this.ECCategoryArray[num].CBDissolvedOxygenSpatial)
+                    if (text == this.ECCategoryArray[category].CBDissolvedOxygenSpatial)
                     {
-                        this.SWDissolvedOxygenSpatial = num;
+                        this.SWDissolvedOxygenSpatial = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
 
@@ -563,15 +563,15 @@ namespace ASSETS
                     return;
                 }
                 string text = this.CBOECSWDissolvedOxygenTemporal.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text == this.ECCategoryArray[num].CBDissolvedOxygenTemporal)
+                    if (text == this.ECCategoryArray[category].CBDissolvedOxygenTemporal)
                     {
-                        this.SWDissolvedOxygenTemporal = num;
+                        this.SWDissolvedOxygenTemporal = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
 
@@ -583,16 +583,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text3 = this.CBOECSWHAB.SelectedItem.ToString();
-                int num2 = 0;
-                while (num2 < this.MaxCategories)
+                string selectedText = this.CBOECSWHAB.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text3 == this.ECCategoryArray[num2].CBHAB)
+                    if (selectedText == this.ECCategoryArray[category].CBHAB)
                     {
-                        this.SWHAB = num2;
+                        this.SWHAB = category;
                         break;
                     }
-                    num2++;
+                    category++;
                 }
             }
             if (sender == this.CBOECSWHABSpatial)
@@ -602,16 +602,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text3 = this.CBOECSWHABSpatial.SelectedItem.ToString();
-                int num2 = 0;
-                while (num2 < this.MaxCategories)
+                string selectedText = this.CBOECSWHABSpatial.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text3 == this.ECCategoryArray[num2].CBHABSpatial)
+                    if (selectedText == this.ECCategoryArray[category].CBHABSpatial)
                     {
-                        this.SWHABSpatial = num2;
+                        this.SWHABSpatial = category;
                         break;
                     }
-                    num2++;
+                    category++;
                 }
             }
             if (sender == this.CBOECSWHABTemporal)
@@ -621,16 +621,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text3 = this.CBOECSWHABTemporal.SelectedItem.ToString();
-                int num2 = 0;
-                while (num2 < this.MaxCategories)
+                string selectedText = this.CBOECSWHABTemporal.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text3 == this.ECCategoryArray[num2].CBHABTemporal)
+                    if (selectedText == this.ECCategoryArray[category].CBHABTemporal)
                     {
-                        this.SWHABTemporal = num2;
+                        this.SWHABTemporal = category;
                         break;
                     }
-                    num2++;
+                    category++;
                 }
             }
             if (sender == this.CBOECSWSAV)
@@ -641,16 +641,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECSWSAV.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECSWSAV.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBSAV)
+                    if (selectedText == this.ECCategoryArray[category].CBSAV)
                     {
-                        this.SWSAV = num;
+                        this.SWSAV = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
             if (sender == this.CBOECSWSAVSpatial)
@@ -660,16 +660,16 @@ namespace ASSETS
                 {
                     return;
                 }
-                string text2 = this.CBOECSWSAVSpatial.SelectedItem.ToString();
-                int num = 0;
-                while (num < this.MaxCategories)
+                string selectedText = this.CBOECSWSAVSpatial.SelectedItem.ToString();
+                int category = 0;
+                while (category < this.MaxCategories)
                 {
-                    if (text2 == this.ECCategoryArray[num].CBSAVSpatial)
+                    if (selectedText == this.ECCategoryArray[category].CBSAVSpatial)
                     {
-                        this.SWSAVSpatial = num;
+                        this.SWSAVSpatial = category;
                         break;
                     }
-                    num++;
+                    category++;
                 }
             }
 

@@ -769,7 +769,7 @@ namespace ASSETS
             }
         }
 
-        private void BuildSaveTableBook()
+        private void BuildSaveWorkbook()
         {
             this.ASSETSWS.GetLock();
             try

@@ -2,8 +2,8 @@ namespace ASSETS
 {
 public partial class Form1 : System.Windows.Forms.Form
 {
-	// Floor_X, Floor_Y, Floor_Z of each preset dissolved oxygen score
-	private static readonly int[,] OECDissolvedOxygenFloors = new int[,]
+	// Level, coverage and frequency of each preset dissolved oxygen score
+	private static readonly int[,] OECDissolvedOxygenCodes = new int[,]
 	{
 		{ 0, 3, 0 }, { 0, 1, 0 }, { 0, 2, 0 }, { 0, 4, 0 }, { 0, 0, 0 },
 		{ 0, 3, 1 }, { 0, 1, 1 }, { 0, 2, 1 }, { 0, 4, 1 }, { 0, 0, 1 },
@@ -54,9 +54,9 @@ public partial class Form1 : System.Windows.Forms.Form
 				*(double*) (entry + 16) = -1000000.0;
 				if (index < OECDissolvedOxygenValues.Length)
 				{
-					*(int*) entry = OECDissolvedOxygenFloors[index, 0];
-					*(int*) (entry + 4) = OECDissolvedOxygenFloors[index, 1];
-					*(int*) (entry + 8) = OECDissolvedOxygenFloors[index, 2];
+					*(int*) entry = OECDissolvedOxygenCodes[index, 0];
+					*(int*) (entry + 4) = OECDissolvedOxygenCodes[index, 1];
+					*(int*) (entry + 8) = OECDissolvedOxygenCodes[index, 2];
 					*(double*) (entry + 16) = OECDissolvedOxygenValues[index];
 				}
 				index = index + 1;

@@ -67,7 +67,7 @@ namespace ASSETS
         private void SaveDataFile()
         {
             GetASSETSGrades();
-            BuildSaveTableBook();
+            BuildSaveWorkbook();
             ASSETSWS.GetLock();
             try
             {
